@@ -1,0 +1,87 @@
+namespace miraVan
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Implements both the OLE IPropertyPage and the library's IComPropertyPage and
+    /// IComPropertyPage2, which share member names, so clashing members are declared explicitly.
+    /// </summary>
+    [ComImport, Guid("94B95E30-79AA-11D2-9828-0080C7E04196"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    public class FillPropertiesPropertyPageClass : FillPropertiesPropertyPage, IPropertyPage, IPropertyPageContext, ISymbolPropertyPage, IComPropertyPage2, IComPropertyPage
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void SetPageSite([In, MarshalAs(UnmanagedType.Interface)] IPropertyPageSite pPageSite);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Activate([In, ComAliasName("miraVan.wireHWND")] ref _RemotableHandle hWndParent, [In] ref tagRECT pRect, [In] int bModal);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Deactivate();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void GetPageInfo(out tagPROPPAGEINFO pPageInfo);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void SetObjects([In] uint cObjects, [In, MarshalAs(UnmanagedType.IUnknown)] ref object ppUnk);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Show([In] uint nCmdShow);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Move([In] ref tagRECT pRect);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void IsPageDirty();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Apply();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Help([In, MarshalAs(UnmanagedType.LPWStr)] string pszHelpDir);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void TranslateAccelerator([In] ref tagMSG pMsg);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool Applies([In, MarshalAs(UnmanagedType.Struct)] object unkArray);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object CreateCompatibleObject([In, MarshalAs(UnmanagedType.Struct)] object kind);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void QueryObject([In, MarshalAs(UnmanagedType.Struct)] object theObject);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetHelpFile([In] int controlID);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern int GetHelpId([In] int controlID);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Cancel();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: ComAliasName("miraVan.OLE_HANDLE")]
+        public virtual extern int Activate();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IComPropertyPage2.Deactivate();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool Applies([In, MarshalAs(UnmanagedType.Interface)] ISet Objects);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void SetObjects([In, MarshalAs(UnmanagedType.Interface)] ISet Objects);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Show();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Hide();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IComPropertyPage2.Apply();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IComPropertyPage2.Cancel();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool QueryCancel();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: ComAliasName("miraVan.OLE_HANDLE")]
+        extern int IComPropertyPage.Activate();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IComPropertyPage.Deactivate();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern bool IComPropertyPage.Applies([In, MarshalAs(UnmanagedType.Interface)] ISet Objects);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IComPropertyPage.SetObjects([In, MarshalAs(UnmanagedType.Interface)] ISet Objects);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IComPropertyPage.Show();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IComPropertyPage.Hide();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IComPropertyPage.Apply();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IComPropertyPage.Cancel();
+    }
+}

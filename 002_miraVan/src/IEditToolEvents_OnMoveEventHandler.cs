@@ -1,0 +1,13 @@
+namespace miraVan
+{
+    /// <summary>
+    /// Matches the IEditToolEvents.OnMove parameter list. This delegate is not exported to COM.
+    /// </summary>
+    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)16)]
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void
+        IEditToolEvents_OnMoveEventHandler([System.Runtime.InteropServices.In,
+                                           System.Runtime.InteropServices.MarshalAs(
+                                           System.Runtime.InteropServices.UnmanagedType.Interface
+                                           )] IPoint loc);
+}

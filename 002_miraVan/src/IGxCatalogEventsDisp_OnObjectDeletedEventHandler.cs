@@ -1,0 +1,12 @@
+namespace miraVan
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Handler shape for OnObjectDeleted raised through the dispatch event interface.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void IGxCatalogEventsDisp_OnObjectDeletedEventHandler([In, MarshalAs(UnmanagedType.Interface)] IGxObject Object);
+}

@@ -1,0 +1,11 @@
+namespace miraVan
+{
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Handler for CloseDocument from the dispatch document events.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void IGxDocumentEventsDisp_CloseDocumentEventHandler();
+}

@@ -1,0 +1,11 @@
+namespace miraVan
+{
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Handler for OpenDocument from the vtable document events.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void IGxDocumentEvents_OpenDocumentEventHandler();
+}

@@ -1,0 +1,11 @@
+using System.Runtime.InteropServices;
+
+namespace miraVan
+{
+  /// <summary>
+  /// Mirrors IMapEvents.FeatureClassChanged; the old class precedes the new, as there.
+  /// </summary>
+  [ComVisible(false)]
+  [TypeLibType(TypeLibTypeFlags.FHidden)]
+  public delegate void IMapEvents_FeatureClassChangedEventHandler([In(), MarshalAs(UnmanagedType.Interface)] IFeatureClass oldClass, [In(), MarshalAs(UnmanagedType.Interface)] IFeatureClass newClass);
+}

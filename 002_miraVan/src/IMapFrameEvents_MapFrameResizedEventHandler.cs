@@ -1,0 +1,11 @@
+using System.Runtime.InteropServices;
+
+namespace miraVan
+{
+  /// <summary>
+  /// Parameterless to match IMapFrameEvents.MapFrameResized; it cannot gain parameters on its own.
+  /// </summary>
+  [TypeLibType(TypeLibTypeFlags.FHidden)]
+  [ComVisible(false)]
+  public delegate void IMapFrameEvents_MapFrameResizedEventHandler();
+}

@@ -1,0 +1,8 @@
+namespace miraVan
+{
+    public enum tagesriATModality
+    {
+        esriATModeless = 0,
+        esriATModal = 1,
+    }
+}

@@ -1,0 +1,7 @@
+namespace miraVan
+{
+    public enum tagesriArrowMarkerStyle
+    {
+        esriAMSPlain = 0,
+    }
+}

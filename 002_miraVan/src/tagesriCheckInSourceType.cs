@@ -1,0 +1,9 @@
+namespace miraVan
+{
+    public enum tagesriCheckInSourceType
+    {
+        esriPersonalDeltaFile = 1,
+        esriXMLDeltaFile = 2,
+        esriCheckOutGDB = 3,
+    }
+}

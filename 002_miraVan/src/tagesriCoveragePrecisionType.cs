@@ -1,0 +1,8 @@
+namespace miraVan
+{
+    public enum tagesriCoveragePrecisionType
+    {
+        esriCoveragePrecisionSingle = 1,
+        esriCoveragePrecisionDouble = 2,
+    }
+}

@@ -1,0 +1,8 @@
+namespace miraVan
+{
+    public enum tagesriDisplayCacheFlags
+    {
+        esriDisplayCacheNoFlags = 0,
+        esriDisplayCacheRequiresBackground = 1,
+    }
+}

@@ -1,0 +1,7 @@
+namespace miraVan
+{
+    public enum tagesriDisplayFilterFlags
+    {
+        esriDFExternalCache = 1,
+    }
+}

@@ -1,0 +1,8 @@
+namespace miraVan
+{
+    public enum tagesriExportDataChangesOption
+    {
+        esriExportToAccess = 1,
+        esriExportToXML = 2,
+    }
+}

@@ -1,0 +1,8 @@
+namespace miraVan
+{
+    public enum tagesriFindEnvelopeOperator
+    {
+        esriFindEnvelopeOperatorWithin = 0,
+        esriFindEnvelopeOperatorOverlaps = 1,
+    }
+}

@@ -1,0 +1,8 @@
+namespace miraVan
+{
+    public enum tagesriLockType
+    {
+        esriLockTypeShared = 1,
+        esriLockTypeExclusive = 2,
+    }
+}

@@ -1,0 +1,8 @@
+namespace miraVan
+{
+    public enum tagesriMarkerFillStyle
+    {
+        esriMFSGrid = 0,
+        esriMFSRandom = 1,
+    }
+}

@@ -1,0 +1,8 @@
+namespace miraVan
+{
+    public enum tagesriMaskStyle
+    {
+        esriMSNone = 0,
+        esriMSHalo = 1,
+    }
+}
