@@ -231,5 +231,13 @@ namespace miraVan
 
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		public virtual extern void OnSaveEdits();
+
+		[DispId(4)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		extern void IDocumentEvents.BeforeCloseDocument(out bool Cancel);
+
+		[DispId(7)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		extern void IDocumentEvents.OnContextMenu(int X, int Y);
 	}
 }

@@ -141,5 +141,13 @@ namespace miraVan
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void GetSizeMax(out _ULARGE_INTEGER pcbSize);
+
+		[DispId(4)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		extern void IDocumentEvents.BeforeCloseDocument(out bool Cancel);
+
+		[DispId(7)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		extern void IDocumentEvents.OnContextMenu(int X, int Y);
 	}
 }

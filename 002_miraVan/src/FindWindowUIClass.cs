@@ -114,5 +114,13 @@ namespace miraVan
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void ExecuteFind(bool refreshResultsOnly);
+
+        [System.Runtime.InteropServices.DispId(4)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        extern void IDocumentEvents.BeforeCloseDocument(out bool Cancel);
+
+        [System.Runtime.InteropServices.DispId(7)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        extern void IDocumentEvents.OnContextMenu(int X, int Y);
     }
 }

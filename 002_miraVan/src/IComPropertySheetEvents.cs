@@ -19,6 +19,6 @@ namespace miraVan {
     /// matches OnApply, so handlers can bind to it.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(((short)(0x0010)))]
+    // [TypeLibType(((short)(0x0010)))] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
     public delegate void IComPropertySheetEvents_OnApplyEventHandler();
 }

@@ -5,7 +5,7 @@ namespace miraVan
     /// has no effect.
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)16)]
+    // [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)16)] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
     public delegate void
         IEditEvents_OnUndoEventHandler();
 }

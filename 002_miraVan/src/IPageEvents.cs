@@ -22,18 +22,18 @@ namespace miraVan
 	/// One parameterless handler per event method; the order of these delegates does not matter.
 	/// </summary>
 	[ComVisible (false)]
-	[TypeLibType (TypeLibTypeFlags.FHidden)]
+	// [TypeLibType (TypeLibTypeFlags.FHidden)] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
 	public delegate void IPageEvents_PageColorChangedEventHandler();
 	
 	[ComVisible (false)]
-	[TypeLibType (TypeLibTypeFlags.FHidden)]
+	// [TypeLibType (TypeLibTypeFlags.FHidden)] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
 	public delegate void IPageEvents_PageMarginsChangedEventHandler();
 	
 	[ComVisible (false)]
-	[TypeLibType (TypeLibTypeFlags.FHidden)]
+	// [TypeLibType (TypeLibTypeFlags.FHidden)] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
 	public delegate void IPageEvents_PageSizeChangedEventHandler();
 	
 	[ComVisible (false)]
-	[TypeLibType (TypeLibTypeFlags.FHidden)]
+	// [TypeLibType (TypeLibTypeFlags.FHidden)] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
 	public delegate void IPageEvents_PageUnitsChangedEventHandler();
 }

@@ -34,25 +34,25 @@ namespace miraVan
     /// callback; each must keep the parameter list of its matching interface method.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    // [TypeLibType(TypeLibTypeFlags.FHidden)] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
     public delegate void ITransformEvents_BoundsUpdatedEventHandler([MarshalAs(UnmanagedType.Interface)] IDisplayTransformation sender);
 
     /// <summary>
     /// Same two arguments as DeviceFrameUpdated in the sink interface.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    // [TypeLibType(TypeLibTypeFlags.FHidden)] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
     public delegate void ITransformEvents_DeviceFrameUpdatedEventHandler([MarshalAs(UnmanagedType.Interface)] IDisplayTransformation sender, bool sizeChanged);
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    // [TypeLibType(TypeLibTypeFlags.FHidden)] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
     public delegate void ITransformEvents_ResolutionUpdatedEventHandler([MarshalAs(UnmanagedType.Interface)] IDisplayTransformation sender);
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    // [TypeLibType(TypeLibTypeFlags.FHidden)] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
     public delegate void ITransformEvents_RotationUpdatedEventHandler([MarshalAs(UnmanagedType.Interface)] IDisplayTransformation sender);
 
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    // [TypeLibType(TypeLibTypeFlags.FHidden)] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
     [ComVisible(false)]
     public delegate void ITransformEvents_UnitsUpdatedEventHandler([MarshalAs(UnmanagedType.Interface)] IDisplayTransformation sender);
 
@@ -60,6 +60,6 @@ namespace miraVan
     /// Matches VisibleBoundsUpdated, including the sizeChanged flag.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    // [TypeLibType(TypeLibTypeFlags.FHidden)] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
     public delegate void ITransformEvents_VisibleBoundsUpdatedEventHandler([MarshalAs(UnmanagedType.Interface)] IDisplayTransformation sender, bool sizeChanged);
 }

@@ -424,6 +424,10 @@ namespace miraVan {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void GetSizeMax(out miraVan._ULARGE_INTEGER pcbSize);
+
+        [System.Runtime.InteropServices.DispId(0x60010001), System.Runtime.CompilerServices.IndexerName("Applies")]
+        public virtual extern bool this[[System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] IMapGrid grid] {[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get; }
     }
     
     /// <summary>

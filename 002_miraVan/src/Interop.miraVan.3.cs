@@ -2,6 +2,8 @@ namespace miraVan
 {
     #region DocumentEvents sink helper
     
+    // A second copy of IDocumentEvents_SinkHelper, left out of the build: IDocumentEvent.cs holds the one that matches IDocumentEvents.
+#if MIRAVAN_SECOND_COPY
     /// <summary>
     /// Receives IDocumentEvents calls and forwards each one to the matching delegate field. Every
     /// event is optional: while its delegate is null, the call does nothing.
@@ -78,6 +80,7 @@ namespace miraVan
                 m_ActiveViewChangedDelegate();
         }
     }
+#endif
     
     #endregion
     

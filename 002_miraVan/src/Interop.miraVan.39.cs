@@ -237,23 +237,23 @@ namespace miraVan
     /// TypeLibTypeAttribute value 16 marks these delegates as hidden. ComVisible(false) keeps them
     /// out of any exported type library, since only managed subscribers use them.
     /// </summary>
-    [TypeLibTypeAttribute(((short)(16)))]
+    // [TypeLibTypeAttribute(((short)(16)))] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
     [ComVisibleAttribute(false)]
     public delegate void IGraphicsContainerEvents_AllElementsDeletedEventHandler();
     
-    [TypeLibTypeAttribute(((short)(16)))]
+    // [TypeLibTypeAttribute(((short)(16)))] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
     [ComVisibleAttribute(false)]
     public delegate void IGraphicsContainerEvents_ElementAddedEventHandler([MarshalAs(UnmanagedType.Interface)] IElement Element);
     
-    [TypeLibTypeAttribute(((short)(16)))]
+    // [TypeLibTypeAttribute(((short)(16)))] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
     [ComVisibleAttribute(false)]
     public delegate void IGraphicsContainerEvents_ElementDeletedEventHandler([MarshalAs(UnmanagedType.Interface)] IElement Element);
     
-    [TypeLibTypeAttribute(((short)(16)))]
+    // [TypeLibTypeAttribute(((short)(16)))] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
     [ComVisibleAttribute(false)]
     public delegate void IGraphicsContainerEvents_ElementUpdatedEventHandler([MarshalAs(UnmanagedType.Interface)] IElement Element);
     
-    [TypeLibTypeAttribute(((short)(16)))]
+    // [TypeLibTypeAttribute(((short)(16)))] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
     [ComVisibleAttribute(false)]
     public delegate void IGraphicsContainerEvents_ElementsAddedEventHandler([MarshalAs(UnmanagedType.Interface)] IElementCollection Elements);
     

@@ -61,7 +61,7 @@ namespace miraVan
 	/// if this event interface is implemented by a CoClass which is defined in
 	/// a COM type library as providing the source interface.
 	/// </summary>
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
+	// [TypeLibType(TypeLibTypeFlags.FHidden)] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
 	[ComVisible(false)]
 	public delegate bool IRepairConnectivityProgressEvents_IsCancelledEventHandler();
 
@@ -72,7 +72,7 @@ namespace miraVan
 	/// if this event interface is implemented by a CoClass which is defined in
 	/// a COM type library as providing the source interface.
 	/// </summary>
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
+	// [TypeLibType(TypeLibTypeFlags.FHidden)] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
 	[ComVisible(false)]
 	public delegate void IRepairConnectivityProgressEvents_MaxFeaturesEventHandler([In] int MaxFeatures);
 
@@ -83,7 +83,7 @@ namespace miraVan
 	/// if this event interface is implemented by a CoClass which is defined in
 	/// a COM type library as providing the source interface.
 	/// </summary>
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
+	// [TypeLibType(TypeLibTypeFlags.FHidden)] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
 	[ComVisible(false)]
 	public delegate void IRepairConnectivityProgressEvents_PutMessageEventHandler([In] [MarshalAs(UnmanagedType.BStr)] string phaseMessage);
 
@@ -94,7 +94,7 @@ namespace miraVan
 	/// if this event interface is implemented by a CoClass which is defined in
 	/// a COM type library as providing the source interface.
 	/// </summary>
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
+	// [TypeLibType(TypeLibTypeFlags.FHidden)] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
 	[ComVisible(false)]
 	public delegate void IRepairConnectivityProgressEvents_StepEventHandler();
 
@@ -105,7 +105,7 @@ namespace miraVan
 	/// if this event interface is implemented by a CoClass which is defined in
 	/// a COM type library as providing the source interface.
 	/// </summary>
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
+	// [TypeLibType(TypeLibTypeFlags.FHidden)] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
 	[ComVisible(false)]
 	public delegate void IRepairConnectivityProgressEvents_StepValueEventHandler([In] int StepValue);
 
@@ -311,7 +311,7 @@ namespace miraVan
 	/// if this event interface is implemented by a CoClass which is defined in
 	/// a COM type library as providing the source interface.
 	/// </summary>
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
+	// [TypeLibType(TypeLibTypeFlags.FHidden)] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
 	[ComVisible(false)]
 	public delegate void IReplicaProgress_StartupEventHandler(esriReplicaProgress rProgress);
 
@@ -323,7 +323,7 @@ namespace miraVan
 	/// a COM type library as providing the source interface.
 	/// </summary>
 	[ComVisible(false)]
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
+	// [TypeLibType(TypeLibTypeFlags.FHidden)] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
 	public delegate void IReplicaProgress_set_CurrentReplicaOperationEventHandler([In] esriReplicaProgress p0);
 
 	/// <summary>
@@ -334,7 +334,7 @@ namespace miraVan
 	/// a COM type library as providing the source interface.
 	/// </summary>
 	[ComVisible(false)]
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
+	// [TypeLibType(TypeLibTypeFlags.FHidden)] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
 	public delegate void IReplicaProgress_set_ReplicaObjectCountEventHandler([In] int p0);
 
 	/// <summary>
@@ -345,7 +345,7 @@ namespace miraVan
 	/// a COM type library as providing the source interface.
 	/// </summary>
 	[ComVisible(false)]
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
+	// [TypeLibType(TypeLibTypeFlags.FHidden)] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
 	public delegate void IReplicaProgress_set_ReplicaOperationsEventHandler([In] int p0);
 
 	/// <summary>

@@ -373,7 +373,7 @@ namespace miraVan
 	/// COM-visible because it exists only for .NET event wiring over the ISelectionEvents source
 	/// interface.
 	/// </summary>
-	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+	// [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
 	[System.Runtime.InteropServices.ComVisible(false)]
 	public delegate void ISelectionEvents_SelectionChangedEventHandler();
 	

@@ -936,7 +936,7 @@ namespace miraVan
     // Parameters:
     //   validatedArea:
     //     [in] Areas that were validated.
-    [TypeLibType((short)16)]
+    // [TypeLibType((short)16)] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
     [ComVisible(false)]
     public delegate void ITopologyClassEvents_OnValidateEventHandler([In][MarshalAs(UnmanagedType.Interface)] IGeometry validatedArea);
     // Summary:

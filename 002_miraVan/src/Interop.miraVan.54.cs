@@ -327,28 +327,28 @@ namespace miraVan
     /// events interface.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
+    // [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
     public delegate void IWorkspaceEditEvents_OnAbortEditOperationEventHandler();
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
+    // [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
     public delegate void IWorkspaceEditEvents_OnRedoEditOperationEventHandler();
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
+    // [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
     public delegate void IWorkspaceEditEvents_OnStartEditOperationEventHandler();
     /// <summary>
     /// The withUndoRedo flag mirrors the argument passed to IWorkspaceEdit.StartEditing.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
+    // [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
     public delegate void IWorkspaceEditEvents_OnStartEditingEventHandler([System.Runtime.InteropServices.In] bool withUndoRedo);
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
+    // [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
     public delegate void IWorkspaceEditEvents_OnStopEditOperationEventHandler();
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
+    // [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
     public delegate void IWorkspaceEditEvents_OnStopEditingEventHandler([System.Runtime.InteropServices.In] bool saveEdits);
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
+    // [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
     public delegate void IWorkspaceEditEvents_OnUndoEditOperationEventHandler();
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.GuidAttribute("995D5C91-15C6-11D2-89ED-006097AFF44E")]
@@ -383,13 +383,13 @@ namespace miraVan
         void OnDeleteDataset([System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] IDataset pDataset);
     }
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
+    // [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
     public delegate void IWorkspaceEvents_OnCreateDatasetEventHandler([System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] IDataset pDataset);
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
+    // [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
     public delegate void IWorkspaceEvents_OnDeleteDatasetEventHandler([System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] IDataset pDataset);
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
+    // [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
     public delegate void IWorkspaceEvents_OnRenameDatasetEventHandler([System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] IDataset pDataset, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string oldName, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string newName);
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.GuidAttribute("DA10C1C0-09A3-11D4-9FAA-00C04F6BDF0C")]

@@ -71,6 +71,15 @@ namespace miraVan {
                 this.m_ActiveViewChangedDelegate();
             }
         }
+
+        /// <summary>
+        /// IGxDocumentEvents.OnContextMenu as the interface declares it: passes on to OnContextMenu above.
+        /// </summary>
+        void IGxDocumentEvents.OnContextMenu(int X, int Y, out bool handled)
+        {
+            handled = default(bool);
+            OnContextMenu(X, Y, ref handled);
+        }
     }
 }
 

@@ -10,7 +10,7 @@ namespace miraVan {
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("10B5F5C0-3781-11D2-BCC5-0000F875BCCE")]
-    public class GeometryBagClass : miraVan.GeometryBag, miraVan.IGeometry, miraVan.IGeometry2, miraVan.IGeometryBag, miraVan.IRelationalOperator, miraVan.ITopologicalOperator, miraVan.IGeometryCollection, miraVan.IEnumGeometry, miraVan.IConstructGeometryCollection, System.Runtime.InteropServices.ISupportErrorInfo, miraVan.IClone, miraVan.ISpatialIndex {
+    public class GeometryBagClass : miraVan.GeometryBag, miraVan.IGeometry, miraVan.IGeometry2, miraVan.IGeometryBag, miraVan.IRelationalOperator, miraVan.ITopologicalOperator, miraVan.IGeometryCollection, miraVan.IEnumGeometry, miraVan.IConstructGeometryCollection, miraVan.ISupportErrorInfo, miraVan.IClone, miraVan.ISpatialIndex {
         /// <summary>
         /// Public SetEmpty, QueryEnvelope, Project, SnapToSpatialReference and the GeoNormalize
         /// pair serve the IGeometry interface. The explicit IGeometry2 and IGeometryBag copies
@@ -438,7 +438,7 @@ namespace miraVan {
     [System.Runtime.InteropServices.GuidAttribute("40BD55F0-5F13-11D2-BCDB-0000F875BCCE")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    public class GeometryDrawClass : miraVan.GeometryDraw, miraVan.IGeometryDraw, System.Runtime.InteropServices.ISupportErrorInfo {
+    public class GeometryDrawClass : miraVan.GeometryDraw, miraVan.IGeometryDraw, miraVan.ISupportErrorInfo {
         /// <summary>
         /// hDC is passed as an int through the OLE_HANDLE alias, so a device-context handle held as
         /// IntPtr must be narrowed to int before the call. pVisibleBounds is passed to the drawing

@@ -140,21 +140,21 @@ namespace miraVan {
     /// <summary>
     /// Event handler for OnValidate
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    // [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void ITopologyExtensionEvents_OnValidateEventHandler();
     
     /// <summary>
     /// Event handler for OnCurrentTopologyChanged
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    // [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void ITopologyExtensionEvents_OnCurrentTopologyChangedEventHandler();
     
     /// <summary>
     /// Event handler for OnActiveErrorsChanged
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    // [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void ITopologyExtensionEvents_OnActiveErrorsChangedEventHandler(
                 [System.Runtime.InteropServices.InAttribute()] esriTEEventHint hint);
@@ -162,7 +162,7 @@ namespace miraVan {
     /// <summary>
     /// Event handler for OnErrorDeleted
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    // [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void ITopologyExtensionEvents_OnErrorDeletedEventHandler(
                 [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ITopologyErrorFeature topologyError);
@@ -170,7 +170,7 @@ namespace miraVan {
     /// <summary>
     /// Event handler for OnTopologySelectionChanged
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    // [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void ITopologyExtensionEvents_OnTopologySelectionChangedEventHandler();
     

@@ -114,5 +114,8 @@ namespace miraVan
         extern public virtual void Save([global::System.Runtime.InteropServices.In()][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]global::miraVan.IStream pstm, [global::System.Runtime.InteropServices.In()]int fClearDirty);
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern public virtual void GetSizeMax(out global::miraVan._ULARGE_INTEGER pcbSize);
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern bool IGridLabel2.get_Visible([System.Runtime.InteropServices.In()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] IMapGrid grid);
     }
 }

@@ -109,5 +109,19 @@ namespace miraVan {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void GetClassID(out System.Guid pClassID);
+
+        public virtual extern event IDocumentEvents_OpenDocumentEventHandler OpenDocument;
+
+        public virtual extern event IDocumentEvents_NewDocumentEventHandler NewDocument;
+
+        public virtual extern event IDocumentEvents_CloseDocumentEventHandler CloseDocument;
+
+        public virtual extern event IDocumentEvents_BeforeCloseDocumentEventHandler BeforeCloseDocument;
+
+        public virtual extern event IDocumentEvents_MapsChangedEventHandler MapsChanged;
+
+        public virtual extern event IDocumentEvents_ActiveViewChangedEventHandler ActiveViewChanged;
+
+        public virtual extern event IDocumentEvents_OnContextMenuEventHandler OnContextMenu;
     }
 }

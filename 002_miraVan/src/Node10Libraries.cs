@@ -181,6 +181,15 @@ namespace miraVan {
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void InterfaceSupportsErrorInfo([In()] ref System.Guid riid);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IPersistStream.Load([In, MarshalAs(UnmanagedType.Interface)] IStream pstm);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IPersistStream.Save([In, MarshalAs(UnmanagedType.Interface)] IStream pstm, [In] int fClearDirty);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IPersistStream.GetSizeMax(out _ULARGE_INTEGER pcbSize);
     }
     
     /// <summary>

@@ -582,43 +582,43 @@ namespace miraVan {
     /// keeps them out of any exported type library, and their signatures must mirror the matching
     /// sink method.
     /// </summary>
-    [InteropServices.TypeLibTypeAttribute(InteropServices.TypeLibTypeFlags.FHidden)]
+    // [InteropServices.TypeLibTypeAttribute(InteropServices.TypeLibTypeFlags.FHidden)] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
     [InteropServices.ComVisibleAttribute(false)]
     public delegate void IEditEvents2_BeforeStopEditingEventHandler([InteropServices.InAttribute()] bool Save);
     
-    [InteropServices.TypeLibTypeAttribute(InteropServices.TypeLibTypeFlags.FHidden)]
+    // [InteropServices.TypeLibTypeAttribute(InteropServices.TypeLibTypeFlags.FHidden)] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
     [InteropServices.ComVisibleAttribute(false)]
     public delegate void IEditEvents2_BeforeStopOperationEventHandler();
     
-    [InteropServices.TypeLibTypeAttribute(InteropServices.TypeLibTypeFlags.FHidden)]
+    // [InteropServices.TypeLibTypeAttribute(InteropServices.TypeLibTypeFlags.FHidden)] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
     [InteropServices.ComVisibleAttribute(false)]
     public delegate void IEditEvents2_OnAbortEventHandler();
     
-    [InteropServices.TypeLibTypeAttribute(InteropServices.TypeLibTypeFlags.FHidden)]
+    // [InteropServices.TypeLibTypeAttribute(InteropServices.TypeLibTypeFlags.FHidden)] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
     [InteropServices.ComVisibleAttribute(false)]
     public delegate void IEditEvents2_OnCurrentZChangedEventHandler();
     
-    [InteropServices.TypeLibTypeAttribute(InteropServices.TypeLibTypeFlags.FHidden)]
+    // [InteropServices.TypeLibTypeAttribute(InteropServices.TypeLibTypeFlags.FHidden)] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
     [InteropServices.ComVisibleAttribute(false)]
     public delegate void IEditEvents2_OnSaveEditsEventHandler();
     
-    [InteropServices.TypeLibTypeAttribute(InteropServices.TypeLibTypeFlags.FHidden)]
+    // [InteropServices.TypeLibTypeAttribute(InteropServices.TypeLibTypeFlags.FHidden)] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
     [InteropServices.ComVisibleAttribute(false)]
     public delegate void IEditEvents2_OnStartOperationEventHandler();
     
-    [InteropServices.TypeLibTypeAttribute(InteropServices.TypeLibTypeFlags.FHidden)]
+    // [InteropServices.TypeLibTypeAttribute(InteropServices.TypeLibTypeFlags.FHidden)] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
     [InteropServices.ComVisibleAttribute(false)]
     public delegate void IEditEvents2_OnStopOperationEventHandler();
     
-    [InteropServices.TypeLibTypeAttribute(InteropServices.TypeLibTypeFlags.FHidden)]
+    // [InteropServices.TypeLibTypeAttribute(InteropServices.TypeLibTypeFlags.FHidden)] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
     [InteropServices.ComVisibleAttribute(false)]
     public delegate void IEditEvents2_OnVertexAddedEventHandler([InteropServices.InAttribute()] [InteropServices.MarshalAsAttribute(InteropServices.UnmanagedType.Interface)] IPoint Point);
     
-    [InteropServices.TypeLibTypeAttribute(InteropServices.TypeLibTypeFlags.FHidden)]
+    // [InteropServices.TypeLibTypeAttribute(InteropServices.TypeLibTypeFlags.FHidden)] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
     [InteropServices.ComVisibleAttribute(false)]
     public delegate void IEditEvents2_OnVertexDeletedEventHandler([InteropServices.InAttribute()] [InteropServices.MarshalAsAttribute(InteropServices.UnmanagedType.Interface)] IPoint Point);
     
-    [InteropServices.TypeLibTypeAttribute(InteropServices.TypeLibTypeFlags.FHidden)]
+    // [InteropServices.TypeLibTypeAttribute(InteropServices.TypeLibTypeFlags.FHidden)] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
     [InteropServices.ComVisibleAttribute(false)]
     public delegate void IEditEvents2_OnVertexMovedEventHandler([InteropServices.InAttribute()] [InteropServices.MarshalAsAttribute(InteropServices.UnmanagedType.Interface)] IPoint Point);
     
@@ -636,43 +636,43 @@ namespace miraVan {
         void BeforeDrawSketch([InteropServices.InAttribute()] [InteropServices.MarshalAsAttribute(InteropServices.UnmanagedType.Interface)] IDisplay pDpy);
     }
     
-    [InteropServices.TypeLibTypeAttribute(InteropServices.TypeLibTypeFlags.FHidden)]
+    // [InteropServices.TypeLibTypeAttribute(InteropServices.TypeLibTypeFlags.FHidden)] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
     [InteropServices.ComVisibleAttribute(false)]
     public delegate void IEditEvents3_BeforeDrawSketchEventHandler([InteropServices.InAttribute()] [InteropServices.MarshalAsAttribute(InteropServices.UnmanagedType.Interface)] IDisplay pDpy);
     
-    [InteropServices.TypeLibTypeAttribute(InteropServices.TypeLibTypeFlags.FHidden)]
+    // [InteropServices.TypeLibTypeAttribute(InteropServices.TypeLibTypeFlags.FHidden)] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
     [InteropServices.ComVisibleAttribute(false)]
     public delegate void IEditEvents_AfterDrawSketchEventHandler([InteropServices.InAttribute()] [InteropServices.MarshalAsAttribute(InteropServices.UnmanagedType.Interface)] IDisplay pDpy);
     
-    [InteropServices.TypeLibTypeAttribute(InteropServices.TypeLibTypeFlags.FHidden)]
+    // [InteropServices.TypeLibTypeAttribute(InteropServices.TypeLibTypeFlags.FHidden)] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
     [InteropServices.ComVisibleAttribute(false)]
     public delegate void IEditEvents_OnChangeFeatureEventHandler([InteropServices.MarshalAsAttribute(InteropServices.UnmanagedType.Interface)] IObject obj);
     
-    [InteropServices.TypeLibTypeAttribute(InteropServices.TypeLibTypeFlags.FHidden)]
+    // [InteropServices.TypeLibTypeAttribute(InteropServices.TypeLibTypeFlags.FHidden)] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
     [InteropServices.ComVisibleAttribute(false)]
     public delegate void IEditEvents_OnConflictsDetectedEventHandler();
     
-    [InteropServices.TypeLibTypeAttribute(InteropServices.TypeLibTypeFlags.FHidden)]
+    // [InteropServices.TypeLibTypeAttribute(InteropServices.TypeLibTypeFlags.FHidden)] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
     [InteropServices.ComVisibleAttribute(false)]
     public delegate void IEditEvents_OnCreateFeatureEventHandler([InteropServices.MarshalAsAttribute(InteropServices.UnmanagedType.Interface)] IObject obj);
     
-    [InteropServices.TypeLibTypeAttribute(InteropServices.TypeLibTypeFlags.FHidden)]
+    // [InteropServices.TypeLibTypeAttribute(InteropServices.TypeLibTypeFlags.FHidden)] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
     [InteropServices.ComVisibleAttribute(false)]
     public delegate void IEditEvents_OnCurrentLayerChangedEventHandler();
     
-    [InteropServices.TypeLibTypeAttribute(InteropServices.TypeLibTypeFlags.FHidden)]
+    // [InteropServices.TypeLibTypeAttribute(InteropServices.TypeLibTypeFlags.FHidden)] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
     [InteropServices.ComVisibleAttribute(false)]
     public delegate void IEditEvents_OnCurrentTaskChangedEventHandler();
     
-    [InteropServices.TypeLibTypeAttribute(InteropServices.TypeLibTypeFlags.FHidden)]
+    // [InteropServices.TypeLibTypeAttribute(InteropServices.TypeLibTypeFlags.FHidden)] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
     [InteropServices.ComVisibleAttribute(false)]
     public delegate void IEditEvents_OnDeleteFeatureEventHandler([InteropServices.MarshalAsAttribute(InteropServices.UnmanagedType.Interface)] IObject obj);
     
-    [InteropServices.TypeLibTypeAttribute(InteropServices.TypeLibTypeFlags.FHidden)]
+    // [InteropServices.TypeLibTypeAttribute(InteropServices.TypeLibTypeFlags.FHidden)] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
     [InteropServices.ComVisibleAttribute(false)]
     public delegate void IEditEvents_OnRedoEventHandler();
     
-    [InteropServices.TypeLibTypeAttribute(InteropServices.TypeLibTypeFlags.FHidden)]
+    // [InteropServices.TypeLibTypeAttribute(InteropServices.TypeLibTypeFlags.FHidden)] (C# takes TypeLibType on classes, structs, enums and interfaces, not on a delegate)
     [InteropServices.ComVisibleAttribute(false)]
     public delegate void IEditEvents_OnSelectionChangedEventHandler();
 }

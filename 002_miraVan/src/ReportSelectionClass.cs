@@ -73,5 +73,13 @@ namespace miraVan
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ViewRefreshed([MarshalAs(UnmanagedType.Interface), In] IActiveView View, [ComAliasName("miraVan.esriViewDrawPhase"), In] esriViewDrawPhase phase, [MarshalAs(UnmanagedType.Struct), In] object data, [MarshalAs(UnmanagedType.Interface), In] IEnvelope Envelope);
+
+        [DispId(4)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        extern void IDocumentEvents.BeforeCloseDocument(out bool Cancel);
+
+        [DispId(7)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        extern void IDocumentEvents.OnContextMenu(int X, int Y);
     }
 }

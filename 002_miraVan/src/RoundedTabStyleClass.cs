@@ -157,5 +157,8 @@ namespace miraVan
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void GetSizeMax(out _ULARGE_INTEGER pcbSize);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool get_Visible([In()][MarshalAs(UnmanagedType.Interface)] IMapGrid grid);
     }
 }

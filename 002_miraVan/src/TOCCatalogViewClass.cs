@@ -98,5 +98,13 @@ namespace miraVan {
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void CloseDocument();
+
+        [DispId(4)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        extern void IDocumentEvents.BeforeCloseDocument(out bool Cancel);
+
+        [DispId(7)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        extern void IDocumentEvents.OnContextMenu(int X, int Y);
     }
 }

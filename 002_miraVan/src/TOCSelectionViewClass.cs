@@ -72,5 +72,13 @@ namespace miraVan
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ViewRefreshed([In, MarshalAs(UnmanagedType.Interface)] IActiveView View, [In, ComAliasName("miraVan.esriViewDrawPhase")] esriViewDrawPhase phase, [In, MarshalAs(UnmanagedType.Struct)] object data, [In, MarshalAs(UnmanagedType.Interface)] IEnvelope Envelope);
+
+        [DispId(4)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        extern void IDocumentEvents.BeforeCloseDocument(out bool Cancel);
+
+        [DispId(7)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        extern void IDocumentEvents.OnContextMenu(int X, int Y);
     }
 }

@@ -276,5 +276,8 @@ namespace miraVan
         public virtual extern void Save([MarshalAs(UnmanagedType.Interface), In] IStream pstm, [In] int fClearDirty);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void GetSizeMax(out _ULARGE_INTEGER pcbSize);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool get_Visible([In()][MarshalAs(UnmanagedType.Interface)] IMapGrid grid);
     }
 }

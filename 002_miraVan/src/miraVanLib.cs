@@ -219,6 +219,8 @@ namespace miraVan
 		public virtual extern void Shutdown();
 	}
 
+	// A second copy of esriTransformDirection, left out of the build: Interop.miraVan.90.cs holds the one built (esriTransformReverse, as tagesriTransformDirection has it).
+#if MIRAVAN_SECOND_COPY
 	/// <summary>
 	/// Values are fixed by the type library and are passed to COM as numbers, so they must not be
 	/// renumbered. Forward is 0 and Backward is 1.
@@ -229,6 +231,7 @@ namespace miraVan
 		esriTransformForward = 0,
 		esriTransformBackward = 1
 	}
+#endif
 
 	/// <summary>
 	/// Creatable alias for the text path coclass, so new OverposterTextPath() makes an
@@ -279,7 +282,7 @@ namespace miraVan
 	[Guid("7A3F92DD-B9E3-11D1-8756-0000F8751720")]
 	[CoClass(typeof(OverviewClass))]
 	[ComImport]
-	[ComSourceInterfaces("miraVan.IMapSurroundEvents")]
+	// [ComSourceInterfaces("miraVan.IMapSurroundEvents")] (C# takes ComSourceInterfaces on a class only: OverviewClass carries it)
 	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface Overview : IOverview, IMapSurroundEvents_Event, IMapSurround, IQuerySize, IBoundsProperties, IConnectionPointContainer, IPersistStream, IPersist, IClone
 	{
