@@ -127,6 +127,6 @@ namespace miraVan
         public  virtual extern void GetSizeMax(out _ULARGE_INTEGER pcbSize);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern bool get_Visible([In()][MarshalAs(UnmanagedType.Interface)] IMapGrid grid);
+        public virtual extern bool get_Visible([In()] [MarshalAs(UnmanagedType.Interface)] IMapGrid grid);
     }
 }

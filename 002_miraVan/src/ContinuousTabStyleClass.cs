@@ -131,6 +131,6 @@ namespace miraVan
         extern void IGridLabel2.Preview([In, ComAliasName("miraVan.OLE_HANDLE")] int hDC, [In] ref tagRECT rectangle);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern bool get_Visible([In()][MarshalAs(UnmanagedType.Interface)] IMapGrid grid);
+        public virtual extern bool get_Visible([In()] [MarshalAs(UnmanagedType.Interface)] IMapGrid grid);
     }
 }

@@ -426,8 +426,11 @@ namespace miraVan {
         public virtual extern void GetSizeMax(out miraVan._ULARGE_INTEGER pcbSize);
 
         [System.Runtime.InteropServices.DispId(0x60010001), System.Runtime.CompilerServices.IndexerName("Applies")]
-        public virtual extern bool this[[System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] IMapGrid grid] {[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get; }
+        public virtual extern bool this[[System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] IMapGrid grid]
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+        }
     }
     
     /// <summary>

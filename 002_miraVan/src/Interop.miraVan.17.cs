@@ -486,7 +486,7 @@ namespace miraVan {
         public virtual extern void GetSizeMax([System.Runtime.InteropServices.OutAttribute()] out miraVan._ULARGE_INTEGER pcbSize);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        extern bool IGridLabel2.get_Visible([In()][MarshalAs(UnmanagedType.Interface)] IMapGrid grid);
+        extern bool IGridLabel2.get_Visible([In()] [MarshalAs(UnmanagedType.Interface)] IMapGrid grid);
     }
     
     [System.Runtime.InteropServices.GuidAttribute("FE5E515A-FC19-45E8-8E2D-46EDE0554E52")]

@@ -116,6 +116,6 @@ namespace miraVan
         extern public virtual void GetSizeMax(out global::miraVan._ULARGE_INTEGER pcbSize);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        extern bool IGridLabel2.get_Visible([System.Runtime.InteropServices.In()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] IMapGrid grid);
+        extern bool IGridLabel2.get_Visible([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] IMapGrid grid);
     }
 }

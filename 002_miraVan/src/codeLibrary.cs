@@ -61,7 +61,7 @@ namespace miraVan
         void Preview([In, ComAliasName("miraVan.OLE_HANDLE")] int hDC, [In] ref tagRECT rectangle);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        bool get_Visible([In()][MarshalAs(UnmanagedType.Interface)] IMapGrid grid);
+        bool get_Visible([In()] [MarshalAs(UnmanagedType.Interface)] IMapGrid grid);
     }
 
     [ComImport, Guid("ED656E23-E953-11D3-9FDA-00C04F6BC78E"), InterfaceType(1), TypeLibType((short) 0x100)]

@@ -138,11 +138,17 @@ namespace miraVan
         esriFCTUnknown = tagesriFeatureClassTopology.esriFCTUnknown,
     }
 
+    /// <summary>
+    /// The members that 001_ApUtilsNet names, with the type library's values.
+    /// </summary>
     public enum esriFeatureType
     {
         esriFTSimple = 1,
     }
 
+    /// <summary>
+    /// The members that 001_ApUtilsNet names, with the type library's values.
+    /// </summary>
     public enum esriFieldType
     {
         esriFieldTypeGeometry = 7,

@@ -176,9 +176,12 @@ namespace miraVan
     [ComImport, Guid("317F9E02-BE3B-360E-B84E-E0AE9F68F019"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IAdvancedGeocoding
     {
-        IFields MatchFields {[MethodImpl(MethodImplOptions.InternalCall)]
+        IFields MatchFields
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; }
+            get;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -194,9 +197,12 @@ namespace miraVan
     [ComImport, Guid("456B0A60-819D-365A-8CDC-31274A94FEE2"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IAdvancedIntersectionGeocoding
     {
-        IFields IntersectionCandidateFields {[MethodImpl(MethodImplOptions.InternalCall)]
+        IFields IntersectionCandidateFields
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; }
+            get;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         bool IsIntersection([In, MarshalAs(UnmanagedType.Interface)] IPropertySet address);
@@ -268,12 +274,16 @@ namespace miraVan
     [ComImport, Guid("329E9F4B-F170-3663-8BA5-CFD707C0CCD0"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IAnimationProgressor
     {
-        string Message {[MethodImpl(MethodImplOptions.InternalCall)]
+        string Message
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In()]
             [param: MarshalAs(UnmanagedType.BStr)]
-            set; }
+            set;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Show();
@@ -298,28 +308,44 @@ namespace miraVan
     [ComImport, Guid("FC01A633-506C-3195-9020-55A521A957A6"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IAnnoClassAdmin2
     {
-        bool AutoCreate {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+        bool AutoCreate
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In()]
-            set; }
+            set;
+        }
 
-        IAnnotateLayerPropertiesCollection AnnoProperties {[MethodImpl(MethodImplOptions.InternalCall)]
+        IAnnotateLayerPropertiesCollection AnnoProperties
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In()]
             [param: MarshalAs(UnmanagedType.Interface)]
-            set; }
+            set;
+        }
 
-        double ReferenceScale {[MethodImpl(MethodImplOptions.InternalCall)]
+        double ReferenceScale
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In()]
-            set; }
+            set;
+        }
 
-        esriUnits ReferenceScaleUnits {[MethodImpl(MethodImplOptions.InternalCall)]
+        esriUnits ReferenceScaleUnits
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In()]
-            set; }
+            set;
+        }
 
-        ISymbolCollection SymbolCollection {[MethodImpl(MethodImplOptions.InternalCall)]
+        ISymbolCollection SymbolCollection
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In()]
             [param: MarshalAs(UnmanagedType.Interface)]
-            set; }
+            set;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         void UpdateProperties();
@@ -473,27 +499,42 @@ namespace miraVan
     [ComImport, Guid("4C5D7DB5-4FCF-3C8B-BEA7-EC23237393D2"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IAttributeRule
     {
-        int Category {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+        int Category
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
-            set; }
+            set;
+        }
 
-        string Helpstring {[MethodImpl(MethodImplOptions.InternalCall)]
+        string Helpstring
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
-            set; }
+            set;
+        }
 
-        int ID {[MethodImpl(MethodImplOptions.InternalCall)]
+        int ID
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [TypeLibFunc(64)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [TypeLibFunc(64)]
             [param: In]
-            set; }
+            set;
+        }
 
-        esriRuleType Type {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        esriRuleType Type
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
     }
 
     [ComImport, Guid("FE7D796D-6583-3D15-8339-056DA2945ECD"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
@@ -559,77 +600,112 @@ namespace miraVan
     [ComImport, Guid("8268817F-D90E-3ED3-9B0D-C881F1363B0F"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IBasicMap
     {
-        string Name {[MethodImpl(MethodImplOptions.InternalCall)]
+        string Name
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
-            set; }
+            set;
+        }
 
-        string Description {[MethodImpl(MethodImplOptions.InternalCall)]
+        string Description
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
-            set; }
+            set;
+        }
 
-        IEnvelope AreaOfInterest {[MethodImpl(MethodImplOptions.InternalCall)]
+        IEnvelope AreaOfInterest
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
             [param: MarshalAs(UnmanagedType.Interface)]
-            set; }
+            set;
+        }
 
-        int LayerCount {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        int LayerCount
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        ILayer this[[In] int Index] {[MethodImpl(MethodImplOptions.InternalCall)]
+        ILayer this[[In] int Index]
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; }
+            get;
+        }
 
-        ISpatialReference SpatialReference {[MethodImpl(MethodImplOptions.InternalCall)]
+        ISpatialReference SpatialReference
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
             [param: MarshalAs(UnmanagedType.Interface)]
-            set; }
+            set;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void AddLayer([In][MarshalAs(UnmanagedType.Interface)] ILayer pLayer);
+        void AddLayer([In] [MarshalAs(UnmanagedType.Interface)] ILayer pLayer);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void AddLayers([In][MarshalAs(UnmanagedType.Interface)] IEnumLayer pLayers, [In] bool autoArrange);
+        void AddLayers([In] [MarshalAs(UnmanagedType.Interface)] IEnumLayer pLayers, [In] bool autoArrange);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void DeleteLayer([In][MarshalAs(UnmanagedType.Interface)] ILayer pLayer);
+        void DeleteLayer([In] [MarshalAs(UnmanagedType.Interface)] ILayer pLayer);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         void ClearLayers();
 
-        IGraphicsLayer BasicGraphicsLayer {[MethodImpl(MethodImplOptions.InternalCall)]
+        IGraphicsLayer BasicGraphicsLayer
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; }
+            get;
+        }
 
-        ILayer ActiveGraphicsLayer {[MethodImpl(MethodImplOptions.InternalCall)]
+        ILayer ActiveGraphicsLayer
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
             [param: MarshalAs(UnmanagedType.Interface)]
-            set; }
+            set;
+        }
 
-        int SelectionCount {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        int SelectionCount
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         void ClearSelection();
 
-        ISelection FeatureSelection {[MethodImpl(MethodImplOptions.InternalCall)]
+        ISelection FeatureSelection
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
             [param: MarshalAs(UnmanagedType.Interface)]
-            set; }
+            set;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void SelectByShape([In][MarshalAs(UnmanagedType.Interface)] IGeometry Shape, [In][MarshalAs(UnmanagedType.Interface)] ISelectionEnvironment env, [In] bool justOne);
+        void SelectByShape([In] [MarshalAs(UnmanagedType.Interface)] IGeometry Shape, [In] [MarshalAs(UnmanagedType.Interface)] ISelectionEnvironment env, [In] bool justOne);
     }
 
     [ComImport, Guid("C099E88A-77E3-3F3D-A7C6-3E1F5269E5A6"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
@@ -705,37 +781,76 @@ namespace miraVan
     [ComImport, Guid("EA867C2D-EA44-3048-89BF-9FBC1D97A065"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface ICadLayer
     {
-        string Name {[return: MarshalAs(UnmanagedType.BStr)]
-            get; [param: MarshalAs(UnmanagedType.BStr), In()]
-            set; }
+        string Name
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [param: MarshalAs(UnmanagedType.BStr), In()]
+            set;
+        }
 
-        bool Valid { get; }
+        bool Valid
+        {
+            get;
+        }
 
-        IEnvelope AreaOfInterest {[return: MarshalAs(UnmanagedType.Interface)]
-            get; }
+        IEnvelope AreaOfInterest
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
 
-        double MinimumScale { get; [param: In()]
-            set; }
+        double MinimumScale
+        {
+            get;
+            [param: In()]
+            set;
+        }
 
-        double MaximumScale { get; [param: In()]
-            set; }
+        double MaximumScale
+        {
+            get;
+            [param: In()]
+            set;
+        }
 
-        bool Visible { get; [param: In()]
-            set; }
+        bool Visible
+        {
+            get;
+            [param: In()]
+            set;
+        }
 
-        bool ShowTips { get; [param: In()]
-            set; }
+        bool ShowTips
+        {
+            get;
+            [param: In()]
+            set;
+        }
 
-        string this[[In()] double X, [In()] double Y, [In()] double Tolerance] {[return: MarshalAs(UnmanagedType.BStr)]
-            get; }
+        string this[[In()] double X, [In()] double Y, [In()] double Tolerance]
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
 
-        bool Cached { get; [param: In()]
-            set; }
+        bool Cached
+        {
+            get;
+            [param: In()]
+            set;
+        }
 
-        int SupportedDrawPhases { get; }
+        int SupportedDrawPhases
+        {
+            get;
+        }
 
-        ISpatialReference SpatialReference {[param: MarshalAs(UnmanagedType.Interface), In()]
-            set; }
+        ISpatialReference SpatialReference
+        {
+            [param: MarshalAs(UnmanagedType.Interface), In()]
+            set;
+        }
 
         void Draw([ComAliasName("miraVan.esriDrawPhase"), In()] esriDrawPhase drawPhase, [MarshalAs(UnmanagedType.Interface), In()] IDisplay Display, [MarshalAs(UnmanagedType.Interface), In()] ITrackCancel trackCancel);
     }
@@ -773,25 +888,40 @@ namespace miraVan
     [ComImport, Guid("E9840D3E-5386-39FF-9A0E-8404FD4F5CE0"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface ICalculatorUI2
     {
-        ITable Table {[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        ITable Table
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [param: In, MarshalAs(UnmanagedType.Interface)]
-            set; }
+            set;
+        }
 
-        ISelectionSet SelectionSet {[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        ISelectionSet SelectionSet
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [param: In, MarshalAs(UnmanagedType.Interface)]
-            set; }
+            set;
+        }
 
-        IQueryFilter QueryFilter {[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        IQueryFilter QueryFilter
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [param: In, MarshalAs(UnmanagedType.Interface)]
-            set; }
+            set;
+        }
 
-        ITableDataCallback Callback {[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        ITableDataCallback Callback
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [param: In, MarshalAs(UnmanagedType.Interface)]
-            set; }
+            set;
+        }
 
-        string Field {[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        string Field
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [param: In, MarshalAs(UnmanagedType.BStr)]
-            set; }
+            set;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -857,19 +987,19 @@ namespace miraVan
     public interface IClass
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
-        int FindField([In()][MarshalAs(UnmanagedType.BStr)] string Name);
+        int FindField([In()] [MarshalAs(UnmanagedType.BStr)] string Name);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void AddField([In()][MarshalAs(UnmanagedType.Interface)] IField Field);
+        void AddField([In()] [MarshalAs(UnmanagedType.Interface)] IField Field);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void DeleteField([In()][MarshalAs(UnmanagedType.Interface)] IField Field);
+        void DeleteField([In()] [MarshalAs(UnmanagedType.Interface)] IField Field);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void AddIndex([In()][MarshalAs(UnmanagedType.Interface)] IIndex Index);
+        void AddIndex([In()] [MarshalAs(UnmanagedType.Interface)] IIndex Index);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void DeleteIndex([In()][MarshalAs(UnmanagedType.Interface)] IIndex Index);
+        void DeleteIndex([In()] [MarshalAs(UnmanagedType.Interface)] IIndex Index);
     }
 
     [ComImport, Guid("B16B36D7-7763-3CF4-8B7B-A3E8450D0BF1"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
@@ -906,31 +1036,31 @@ namespace miraVan
     public interface IClassSchemaEdit2
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
-        int RegisterAsObjectClass([In][MarshalAs(UnmanagedType.BStr)] string suggestedOIDFieldName, [In][MarshalAs(UnmanagedType.BStr)] string ConfigKeyword);
+        int RegisterAsObjectClass([In] [MarshalAs(UnmanagedType.BStr)] string suggestedOIDFieldName, [In] [MarshalAs(UnmanagedType.BStr)] string ConfigKeyword);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void AlterInstanceCLSID([In][MarshalAs(UnmanagedType.Interface)] UID InstanceCLSID);
+        void AlterInstanceCLSID([In] [MarshalAs(UnmanagedType.Interface)] UID InstanceCLSID);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void AlterClassExtensionCLSID([In][MarshalAs(UnmanagedType.Interface)] UID ClassExtensionCLSID, [In][MarshalAs(UnmanagedType.Interface)] IPropertySet classExtensionProperties);
+        void AlterClassExtensionCLSID([In] [MarshalAs(UnmanagedType.Interface)] UID ClassExtensionCLSID, [In] [MarshalAs(UnmanagedType.Interface)] IPropertySet classExtensionProperties);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void AlterAliasName([In][MarshalAs(UnmanagedType.BStr)] string Name);
+        void AlterAliasName([In] [MarshalAs(UnmanagedType.BStr)] string Name);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void AlterFieldAliasName([In][MarshalAs(UnmanagedType.BStr)] string FieldName, [In][MarshalAs(UnmanagedType.BStr)] string AliasName);
+        void AlterFieldAliasName([In] [MarshalAs(UnmanagedType.BStr)] string FieldName, [In] [MarshalAs(UnmanagedType.BStr)] string AliasName);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void AlterModelName([In][MarshalAs(UnmanagedType.BStr)] string Name);
+        void AlterModelName([In] [MarshalAs(UnmanagedType.BStr)] string Name);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void AlterFieldModelName([In][MarshalAs(UnmanagedType.BStr)] string FieldName, [In][MarshalAs(UnmanagedType.BStr)] string ModelName);
+        void AlterFieldModelName([In] [MarshalAs(UnmanagedType.BStr)] string FieldName, [In] [MarshalAs(UnmanagedType.BStr)] string ModelName);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void AlterDomain([In][MarshalAs(UnmanagedType.BStr)] string FieldName, [In][MarshalAs(UnmanagedType.Interface)] IDomain Domain);
+        void AlterDomain([In] [MarshalAs(UnmanagedType.BStr)] string FieldName, [In] [MarshalAs(UnmanagedType.Interface)] IDomain Domain);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void AlterDefaultValue([In][MarshalAs(UnmanagedType.BStr)] string FieldName, [In][MarshalAs(UnmanagedType.Struct)] object Value);
+        void AlterDefaultValue([In] [MarshalAs(UnmanagedType.BStr)] string FieldName, [In] [MarshalAs(UnmanagedType.Struct)] object Value);
     }
 
     [ComImport, Guid("056A7DB9-6BBF-3A49-B5D6-F38CB2961576"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
@@ -990,11 +1120,15 @@ namespace miraVan
         [MethodImpl(MethodImplOptions.InternalCall)]
         void TransformPointsII([ComAliasName("miraVan.esriTransformDirection")] esriTransformDirection Direction, int cPoints, ref int inPoints, ref int outPoints);
 
-        string Name {[MethodImpl(MethodImplOptions.InternalCall)]
+        string Name
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: MarshalAs(UnmanagedType.BStr)]
-            set; }
+            set;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         void GetSpatialReferences([MarshalAs(UnmanagedType.Interface)] out ISpatialReference from, [MarshalAs(UnmanagedType.Interface)] out ISpatialReference to);
@@ -1016,12 +1150,18 @@ namespace miraVan
     [ComImport, Guid("487CC5F5-E8B9-30A3-953A-E551118C573E"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface ICompositeLayer2
     {
-        int Count {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        int Count
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        ILayer this[[In] int Index] {[MethodImpl(MethodImplOptions.InternalCall)]
+        ILayer this[[In] int Index]
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; }
+            get;
+        }
     }
 
     [ComImport, Guid("7D16015B-07BC-3C15-B939-95FD0B3A9FFD"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
@@ -1060,19 +1200,31 @@ namespace miraVan
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Reset();
 
-        int ClassCount {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        int ClassCount
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        int CurrentRow {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        int CurrentRow
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        IConflictClass this[[In] int Index] {[MethodImpl(MethodImplOptions.InternalCall)]
+        IConflictClass this[[In] int Index]
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; }
+            get;
+        }
 
-        IConflictClass CurrentClass {[MethodImpl(MethodImplOptions.InternalCall)]
+        IConflictClass CurrentClass
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; }
+            get;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -1081,10 +1233,14 @@ namespace miraVan
         [MethodImpl(MethodImplOptions.InternalCall)]
         bool HasConflicts();
 
-        bool Visible {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+        bool Visible
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
-            set; }
+            set;
+        }
     }
 
     [ComImport, Guid("F1316C45-0205-3BAC-B672-CA14A477DA8B"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
@@ -1105,25 +1261,40 @@ namespace miraVan
     [ComImport, Guid("A90C41C0-8820-32B8-899C-9FE20E97ABB3"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IConnectivityRule
     {
-        int Category {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
-            [param: In]
-            set; }
-
-        string Helpstring {[return: MarshalAs(UnmanagedType.BStr)]
+        int Category
+        {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            get; [param: In]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        string Helpstring
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            set; }
+            set;
+        }
 
-        int ID {[TypeLibFunc((short)0x40), MethodImpl(MethodImplOptions.InternalCall)]
-            get; [param: In]
+        int ID
+        {
             [TypeLibFunc((short)0x40), MethodImpl(MethodImplOptions.InternalCall)]
-            set; }
+            get;
+            [param: In]
+            [TypeLibFunc((short)0x40), MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
 
-        esriRuleType Type {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        esriRuleType Type
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
     }
 
     [ComImport, Guid("6BD56E56-D942-320C-80D9-C05F6E660A90"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
@@ -1496,8 +1667,11 @@ namespace miraVan
     [ComImport, Guid("61D755C1-30CA-391C-9393-310E3F760524"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IDisplayAdmin2
     {
-        bool UsesFilter {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        bool UsesFilter
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
     }
 
     [ComImport, Guid("5F026503-54AC-3744-B2EB-DAE65E3E3F49"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
@@ -1519,23 +1693,31 @@ namespace miraVan
     public interface IDisplayFilter
     {
         [ComAliasName("miraVan.OLE_COLOR")]
-        int BackgroundRGB {[MethodImpl(MethodImplOptions.InternalCall)]
+        int BackgroundRGB
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: ComAliasName("miraVan.OLE_COLOR")]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
             [param: ComAliasName("miraVan.OLE_COLOR")]
-            set; }
+            set;
+        }
 
         [ComAliasName("miraVan.esriDisplayFilterFlags")]
-        esriDisplayFilterFlags Flags {[MethodImpl(MethodImplOptions.InternalCall)]
+        esriDisplayFilterFlags Flags
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: ComAliasName("miraVan.esriDisplayFilterFlags")]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
             [param: ComAliasName("miraVan.esriDisplayFilterFlags")]
-            set; }
+            set;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void Apply([In][ComAliasName("miraVan.OLE_HANDLE")] int backgroundHDC, [In][ComAliasName("miraVan.OLE_HANDLE")] int foregroundHDC, [In][ComAliasName("miraVan.OLE_HANDLE")] int destinationHDC, [In] int clipLeft, [In] int clipTop, [In] int clipRight, [In] int clipBottom, [In] int destinationLeft, [In] int destinationTop);
+        void Apply([In] [ComAliasName("miraVan.OLE_HANDLE")] int backgroundHDC, [In] [ComAliasName("miraVan.OLE_HANDLE")] int foregroundHDC, [In] [ComAliasName("miraVan.OLE_HANDLE")] int destinationHDC, [In] int clipLeft, [In] int clipTop, [In] int clipRight, [In] int clipBottom, [In] int destinationLeft, [In] int destinationTop);
     }
 
     [ComImport, Guid("A5A3EC1B-99B6-3365-95FF-74C3025D396D"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
@@ -1833,23 +2015,36 @@ namespace miraVan
     public interface IEnvelope2
     {
         [ComAliasName("miraVan.esriGeometryType")]
-        esriGeometryType GeometryType {[MethodImpl(MethodImplOptions.InternalCall)]
+        esriGeometryType GeometryType
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: ComAliasName("miraVan.esriGeometryType")]
-            get; }
+            get;
+        }
 
         [ComAliasName("miraVan.esriGeometryDimension")]
-        esriGeometryDimension Dimension {[MethodImpl(MethodImplOptions.InternalCall)]
+        esriGeometryDimension Dimension
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: ComAliasName("miraVan.esriGeometryDimension")]
-            get; }
+            get;
+        }
 
-        ISpatialReference SpatialReference {[MethodImpl(MethodImplOptions.InternalCall)]
+        ISpatialReference SpatialReference
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: MarshalAs(UnmanagedType.Interface)]
-            set; }
+            set;
+        }
 
-        bool IsEmpty {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        bool IsEmpty
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         void SetEmpty();
@@ -1857,9 +2052,12 @@ namespace miraVan
         [MethodImpl(MethodImplOptions.InternalCall)]
         void QueryEnvelope([MarshalAs(UnmanagedType.Interface)] IEnvelope outEnvelope);
 
-        IEnvelope Envelope {[MethodImpl(MethodImplOptions.InternalCall)]
+        IEnvelope Envelope
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; }
+            get;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Project([MarshalAs(UnmanagedType.Interface)] ISpatialReference newReferenceSystem);
@@ -1873,73 +2071,133 @@ namespace miraVan
         [MethodImpl(MethodImplOptions.InternalCall)]
         void GeoNormalizeFromLongitude(double Longitude);
 
-        double Width {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
-            set; }
+        double Width
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
 
-        double Height {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
-            set; }
+        double Height
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
 
-        double Depth {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
-            set; }
+        double Depth
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
 
-        IPoint LowerLeft {[MethodImpl(MethodImplOptions.InternalCall)]
+        IPoint LowerLeft
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: MarshalAs(UnmanagedType.Interface)]
-            set; }
+            set;
+        }
 
-        IPoint UpperLeft {[MethodImpl(MethodImplOptions.InternalCall)]
+        IPoint UpperLeft
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: MarshalAs(UnmanagedType.Interface)]
-            set; }
+            set;
+        }
 
-        IPoint UpperRight {[MethodImpl(MethodImplOptions.InternalCall)]
+        IPoint UpperRight
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: MarshalAs(UnmanagedType.Interface)]
-            set; }
+            set;
+        }
 
-        IPoint LowerRight {[MethodImpl(MethodImplOptions.InternalCall)]
+        IPoint LowerRight
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: MarshalAs(UnmanagedType.Interface)]
-            set; }
+            set;
+        }
 
-        double XMin {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
-            set; }
+        double XMin
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
 
-        double YMin {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
-            set; }
+        double YMin
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
 
-        double XMax {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
-            set; }
+        double XMax
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
 
-        double YMax {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
-            set; }
+        double YMax
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
 
-        double MMin {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
-            set; }
+        double MMin
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
 
-        double MMax {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
-            set; }
+        double MMax
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
 
-        double ZMin {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
-            set; }
+        double ZMin
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
 
-        double ZMax {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
-            set; }
+        double ZMax
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Union([MarshalAs(UnmanagedType.Interface)] IEnvelope inEnvelope);
@@ -1967,10 +2225,10 @@ namespace miraVan
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [TypeLibFunc((short)(1))]
-        void DefineFromWKSPoints(int Count, [In][ComAliasName("miraVan.WKSPoint")] ref WKSPoint Points);
+        void DefineFromWKSPoints(int Count, [In] [ComAliasName("miraVan.WKSPoint")] ref WKSPoint Points);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void DefineFromPoints(int Count, [In][MarshalAs(UnmanagedType.Interface)] ref IPoint Points);
+        void DefineFromPoints(int Count, [In] [MarshalAs(UnmanagedType.Interface)] ref IPoint Points);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [TypeLibFunc((short)(1))]
@@ -2018,41 +2276,66 @@ namespace miraVan
     [ComImport, Guid("C66CB7EC-3737-3BE3-929E-0A181CF8E7A2"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IExporter2
     {
-        string Name {[MethodImpl(MethodImplOptions.InternalCall)]
+        string Name
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            get; }
+            get;
+        }
 
-        string Filter {[MethodImpl(MethodImplOptions.InternalCall)]
+        string Filter
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            get; }
+            get;
+        }
 
-        string FileExtension {[MethodImpl(MethodImplOptions.InternalCall)]
+        string FileExtension
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            get; }
+            get;
+        }
 
-        IEnvelope PixelBounds {[MethodImpl(MethodImplOptions.InternalCall)]
+        IEnvelope PixelBounds
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
             [param: MarshalAs(UnmanagedType.Interface)]
-            set; }
+            set;
+        }
 
-        string ExportFileName {[MethodImpl(MethodImplOptions.InternalCall)]
+        string ExportFileName
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
-            set; }
+            set;
+        }
 
-        short Resolution {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+        short Resolution
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
-            set; }
+            set;
+        }
 
-        bool ClipToGraphicExtent {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+        bool ClipToGraphicExtent
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
-            set; }
+            set;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: ComAliasName("miraVan.OLE_HANDLE")]
@@ -2115,26 +2398,42 @@ namespace miraVan
     [ComImport, Guid("2B816274-C348-3E55-9CA4-63EE4C5DDD50"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IFeature
     {
-        object this[[In()] int Index] {[MethodImpl(MethodImplOptions.InternalCall)]
+        object this[[In()] int Index]
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Struct)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In()]
             [param: MarshalAs(UnmanagedType.Struct)]
-            set; }
+            set;
+        }
 
-        IFields Fields {[MethodImpl(MethodImplOptions.InternalCall)]
+        IFields Fields
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; }
+            get;
+        }
 
-        bool HasOID {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        bool HasOID
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        int OID {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        int OID
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        ITable Table {[MethodImpl(MethodImplOptions.InternalCall)]
+        ITable Table
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; }
+            get;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Store();
@@ -2171,50 +2470,77 @@ namespace miraVan
     [ComImport, Guid("580F7AEF-ABF1-3F63-A2AF-76C30174B01B"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IFeatureCursorBuffer2
     {
-        IFeatureCursor FeatureCursor {[MethodImpl(MethodImplOptions.InternalCall)]
+        IFeatureCursor FeatureCursor
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
             [param: MarshalAs(UnmanagedType.Interface)]
-            set; }
+            set;
+        }
 
-        bool Dissolve {[MethodImpl(MethodImplOptions.InternalCall)]
+        bool Dissolve
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
-            set; }
+            set;
+        }
 
-        double ValueDistance {[MethodImpl(MethodImplOptions.InternalCall)]
+        double ValueDistance
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
-            set; }
+            set;
+        }
 
-        string FieldDistance {[MethodImpl(MethodImplOptions.InternalCall)]
+        string FieldDistance
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
-            set; }
+            set;
+        }
 
-        double this[[In] int numberOfRings] {[MethodImpl(MethodImplOptions.InternalCall)]
+        double this[[In] int numberOfRings]
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
-            set; }
+            set;
+        }
 
-        ISpatialReference SpatialReference {[MethodImpl(MethodImplOptions.InternalCall)]
+        ISpatialReference SpatialReference
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
             [param: MarshalAs(UnmanagedType.Interface)]
-            set; }
+            set;
+        }
 
         [ComAliasName("miraVan.esriBufferType")]
-        esriBufferType PolygonBufferType {[MethodImpl(MethodImplOptions.InternalCall)]
+        esriBufferType PolygonBufferType
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
             [param: ComAliasName("miraVan.esriBufferType")]
-            set; }
+            set;
+        }
 
-        ITrackCancel CancelTrack {[MethodImpl(MethodImplOptions.InternalCall)]
+        ITrackCancel CancelTrack
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
             [param: MarshalAs(UnmanagedType.Interface)]
-            set; }
+            set;
+        }
 
-        IEnumGeometry BufferedGeometry {[MethodImpl(MethodImplOptions.InternalCall)]
+        IEnumGeometry BufferedGeometry
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; }
+            get;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void Buffer([In][MarshalAs(UnmanagedType.Interface)] IFeatureClassName pNewLocationName);
+        void Buffer([In] [MarshalAs(UnmanagedType.Interface)] IFeatureClassName pNewLocationName);
     }
 
     [ComImport, Guid("DAA0F913-3524-35AA-A512-874A9A65F2B4"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
@@ -2230,21 +2556,33 @@ namespace miraVan
     [ComImport, Guid("CAB023E1-95A4-3C7F-B789-341AB0502E9B"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IFeatureDatasetName2
     {
-        IEnumDatasetName FeatureClassNames {[MethodImpl(MethodImplOptions.InternalCall)]
+        IEnumDatasetName FeatureClassNames
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; }
+            get;
+        }
 
-        IEnumDatasetName GeometricNetworkNames {[MethodImpl(MethodImplOptions.InternalCall)]
+        IEnumDatasetName GeometricNetworkNames
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; }
+            get;
+        }
 
-        IEnumDatasetName TableNames {[MethodImpl(MethodImplOptions.InternalCall)]
+        IEnumDatasetName TableNames
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; }
+            get;
+        }
 
-        IEnumDatasetName RelationshipClassNames {[MethodImpl(MethodImplOptions.InternalCall)]
+        IEnumDatasetName RelationshipClassNames
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; }
+            get;
+        }
     }
 
     [ComImport, Guid("D4ABD90F-9C73-3F20-9EC3-D990482F463B"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
@@ -2317,55 +2655,97 @@ namespace miraVan
     [ComImport, Guid("31E277EA-EDE9-3463-BE6F-D784C71D9188"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IFieldEdit
     {
-        string Name {[MethodImpl(MethodImplOptions.InternalCall)]
+        string Name
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            get; }
+            get;
+        }
 
-        string AliasName {[MethodImpl(MethodImplOptions.InternalCall)]
+        string AliasName
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            get; }
+            get;
+        }
 
-        esriFieldType Type {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        esriFieldType Type
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        IDomain Domain {[MethodImpl(MethodImplOptions.InternalCall)]
+        IDomain Domain
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; }
+            get;
+        }
 
-        object DefaultValue {[MethodImpl(MethodImplOptions.InternalCall)]
+        object DefaultValue
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Struct)]
-            get; }
+            get;
+        }
 
-        int Length {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        int Length
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        int Precision {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        int Precision
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        int Scale {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        int Scale
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        bool IsNullable {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        bool IsNullable
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        IGeometryDef GeometryDef {[MethodImpl(MethodImplOptions.InternalCall)]
+        IGeometryDef GeometryDef
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; }
+            get;
+        }
 
-        int VarType {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        int VarType
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        bool DomainFixed {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        bool DomainFixed
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        bool Required {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        bool Required
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        bool Editable {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        bool Editable
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        bool CheckValue([In()][MarshalAs(UnmanagedType.Struct)] object Value);
+        bool CheckValue([In()] [MarshalAs(UnmanagedType.Struct)] object Value);
     }
 
     [ComImport, Guid("E0CEE7C9-38A8-3E3B-AE9E-F898A4444DBD"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
@@ -2396,35 +2776,47 @@ namespace miraVan
     [ComImport, Guid("A0A25A72-0497-318F-9350-F81CABA0B5F1"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IFields2
     {
-        int FieldCount {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        int FieldCount
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        IField this[[In()] int Index] {[MethodImpl(MethodImplOptions.InternalCall)]
+        IField this[[In()] int Index]
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; }
+            get;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        int FindField([In()][MarshalAs(UnmanagedType.BStr)] string Name);
+        int FindField([In()] [MarshalAs(UnmanagedType.BStr)] string Name);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        int FindFieldByAliasName([In()][MarshalAs(UnmanagedType.BStr)] string Name);
+        int FindFieldByAliasName([In()] [MarshalAs(UnmanagedType.BStr)] string Name);
     }
 
     [ComImport, Guid("88CC6D2C-CE34-3D33-9969-0F276220ACE3"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IFieldsEdit
     {
-        int FieldCount {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        int FieldCount
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        IField this[[In()] int Index] {[MethodImpl(MethodImplOptions.InternalCall)]
+        IField this[[In()] int Index]
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; }
+            get;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        int FindField([In()][MarshalAs(UnmanagedType.BStr)] string Name);
+        int FindField([In()] [MarshalAs(UnmanagedType.BStr)] string Name);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        int FindFieldByAliasName([In()][MarshalAs(UnmanagedType.BStr)] string Name);
+        int FindFieldByAliasName([In()] [MarshalAs(UnmanagedType.BStr)] string Name);
     }
 
     [ComImport, Guid("FCEB44FE-ACA2-387D-BE52-C0D26CF21AC0"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
@@ -2515,18 +2907,27 @@ namespace miraVan
     [ComImport, Guid("2952323B-16CC-3FF8-8EE8-2B86F4119856"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IFontMap2
     {
-        string TrueTypeFont {[MethodImpl(MethodImplOptions.InternalCall)]
+        string TrueTypeFont
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            get; }
+            get;
+        }
 
-        string MappedFont {[MethodImpl(MethodImplOptions.InternalCall)]
+        string MappedFont
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            get; }
+            get;
+        }
 
-        string this[[In()][MarshalAs(UnmanagedType.BStr)] string TrueTypeFont] {[MethodImpl(MethodImplOptions.InternalCall)]
+        string this[[In()] [MarshalAs(UnmanagedType.BStr)] string TrueTypeFont]
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In()]
             [param: MarshalAs(UnmanagedType.BStr)]
-            set; }
+            set;
+        }
     }
 
     [ComImport, Guid("2A0AADB3-857B-3142-B7B3-3B1FCD69E2ED"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
@@ -2625,23 +3026,36 @@ namespace miraVan
     public interface IGeometry4
     {
         [ComAliasName("miraVan.esriGeometryType")]
-        esriGeometryType GeometryType {[MethodImpl(MethodImplOptions.InternalCall)]
+        esriGeometryType GeometryType
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: ComAliasName("miraVan.esriGeometryType")]
-            get; }
+            get;
+        }
 
         [ComAliasName("miraVan.esriGeometryDimension")]
-        esriGeometryDimension Dimension {[MethodImpl(MethodImplOptions.InternalCall)]
+        esriGeometryDimension Dimension
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: ComAliasName("miraVan.esriGeometryDimension")]
-            get; }
+            get;
+        }
 
-        ISpatialReference SpatialReference {[MethodImpl(MethodImplOptions.InternalCall)]
+        ISpatialReference SpatialReference
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: MarshalAs(UnmanagedType.Interface)]
-            set; }
+            set;
+        }
 
-        bool IsEmpty {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        bool IsEmpty
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         void SetEmpty();
@@ -2649,9 +3063,12 @@ namespace miraVan
         [MethodImpl(MethodImplOptions.InternalCall)]
         void QueryEnvelope([MarshalAs(UnmanagedType.Interface)] IEnvelope outEnvelope);
 
-        IEnvelope Envelope {[MethodImpl(MethodImplOptions.InternalCall)]
+        IEnvelope Envelope
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; }
+            get;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Project([MarshalAs(UnmanagedType.Interface)] ISpatialReference newReferenceSystem);
@@ -2676,23 +3093,36 @@ namespace miraVan
     public interface IGeometryBag
     {
         [ComAliasName("miraVan.esriGeometryType")]
-        esriGeometryType GeometryType {[MethodImpl(MethodImplOptions.InternalCall)]
+        esriGeometryType GeometryType
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: ComAliasName("miraVan.esriGeometryType")]
-            get; }
+            get;
+        }
 
         [ComAliasName("miraVan.esriGeometryDimension")]
-        esriGeometryDimension Dimension {[MethodImpl(MethodImplOptions.InternalCall)]
+        esriGeometryDimension Dimension
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: ComAliasName("miraVan.esriGeometryDimension")]
-            get; }
+            get;
+        }
 
-        ISpatialReference SpatialReference {[MethodImpl(MethodImplOptions.InternalCall)]
+        ISpatialReference SpatialReference
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: MarshalAs(UnmanagedType.Interface)]
-            set; }
+            set;
+        }
 
-        bool IsEmpty {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        bool IsEmpty
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         void SetEmpty();
@@ -2700,9 +3130,12 @@ namespace miraVan
         [MethodImpl(MethodImplOptions.InternalCall)]
         void QueryEnvelope([MarshalAs(UnmanagedType.Interface)] IEnvelope outEnvelope);
 
-        IEnvelope Envelope {[MethodImpl(MethodImplOptions.InternalCall)]
+        IEnvelope Envelope
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; }
+            get;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Project([MarshalAs(UnmanagedType.Interface)] ISpatialReference newReferenceSystem);
@@ -2730,29 +3163,50 @@ namespace miraVan
     [ComImport, Guid("E9D25B8C-507F-37A1-ADE3-09766A33B2A1"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IGeometryDefEdit
     {
-        int AvgNumPoints {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        int AvgNumPoints
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
         [ComAliasName("miraVan.esriGeometryType")]
-        esriGeometryType GeometryType {[MethodImpl(MethodImplOptions.InternalCall)]
+        esriGeometryType GeometryType
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: ComAliasName("miraVan.esriGeometryType")]
-            get; }
+            get;
+        }
 
-        double this[[In()] int Index] {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        double this[[In()] int Index]
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        int GridCount {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        int GridCount
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        ISpatialReference SpatialReference {[MethodImpl(MethodImplOptions.InternalCall)]
+        ISpatialReference SpatialReference
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; }
+            get;
+        }
 
-        bool HasZ {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        bool HasZ
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        bool HasM {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        bool HasM
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
     }
 
     [ComImport, Guid("7FFC0758-6E66-3A19-B57E-2EE2F42C2293"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
@@ -2768,41 +3222,73 @@ namespace miraVan
     [ComImport, Guid("EC907F2D-7A5E-38CD-B1A1-BE052A7D27F6"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IGeometryEnvironment2
     {
-        int NoDiceLimit {[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            set; }
+        int NoDiceLimit
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            set;
+        }
 
-        double AutoDensifyTolerance {[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            set; }
+        double AutoDensifyTolerance
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            set;
+        }
     }
 
     [ComImport, Guid("3E63AFB7-DA3F-3290-A123-275C997E18FE"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IGeometryEnvironment3
     {
-        int NoDiceLimit {[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            set; }
+        int NoDiceLimit
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            set;
+        }
 
-        double AutoDensifyTolerance {[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            set; }
+        double AutoDensifyTolerance
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            set;
+        }
 
-        bool Pre81Compatibility {[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            set; }
+        bool Pre81Compatibility
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            set;
+        }
 
-        double AngularAutoDensifyTolerance {[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            set; }
+        double AngularAutoDensifyTolerance
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            set;
+        }
 
-        double DeviationAutoDensifyTolerance {[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            set; }
+        double DeviationAutoDensifyTolerance
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            set;
+        }
 
-        bool UseAlternativeTopoOps {[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            set; }
+        bool UseAlternativeTopoOps
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            set;
+        }
     }
 
     [ComImport, Guid("22A03914-4F5A-3927-A7A4-2E98C6B042F3"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
@@ -2951,17 +3437,26 @@ namespace miraVan
     [ComImport, Guid("F6BB8A72-0B67-3240-81DA-F7104DAAA149"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IGxGeographicView2
     {
-        ILayer DisplayedLayer {[MethodImpl(MethodImplOptions.InternalCall)]
+        ILayer DisplayedLayer
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; }
+            get;
+        }
 
-        IScreenDisplay MapDisplay {[MethodImpl(MethodImplOptions.InternalCall)]
+        IScreenDisplay MapDisplay
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; }
+            get;
+        }
 
-        IMap Map {[MethodImpl(MethodImplOptions.InternalCall)]
+        IMap Map
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; }
+            get;
+        }
     }
 
     [ComImport, Guid("0677AB47-36C6-3CD1-A317-53815EC4B730"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
@@ -3267,84 +3762,132 @@ namespace miraVan
     [ComImport, Guid("B7776731-5CB3-3968-B63C-F66072A51BC8"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface ILatLonFormat2
     {
-        bool ShowDirections {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+        bool ShowDirections
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
-            set; }
+            set;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         void GetDMS([In] double Value, out int degrees, out int minutes, out double seconds);
 
-        bool ShowZeroMinutes {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+        bool ShowZeroMinutes
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
-            set; }
+            set;
+        }
 
-        bool ShowZeroSeconds {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+        bool ShowZeroSeconds
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
-            set; }
+            set;
+        }
     }
 
     [ComImport, Guid("DE44D98C-CFC3-3B8E-9D59-BEEC8D516816"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface ILayer
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void Draw([In()][ComAliasName("miraVan.esriDrawPhase")] esriDrawPhase drawPhase, [In()][MarshalAs(UnmanagedType.Interface)] IDisplay Display, [In()][MarshalAs(UnmanagedType.Interface)] ITrackCancel trackCancel);
+        void Draw([In()] [ComAliasName("miraVan.esriDrawPhase")] esriDrawPhase drawPhase, [In()] [MarshalAs(UnmanagedType.Interface)] IDisplay Display, [In()] [MarshalAs(UnmanagedType.Interface)] ITrackCancel trackCancel);
     }
 
     [ComImport, Guid("987F6B55-936C-3E56-BE25-670884F2499D"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface ILayer2
     {
-        string Name {[MethodImpl(MethodImplOptions.InternalCall)]
+        string Name
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In()]
             [param: MarshalAs(UnmanagedType.BStr)]
-            set; }
+            set;
+        }
 
-        bool Valid {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        bool Valid
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        double MinimumScale {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+        double MinimumScale
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In()]
-            set; }
+            set;
+        }
 
-        double MaximumScale {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+        double MaximumScale
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In()]
-            set; }
+            set;
+        }
 
-        bool Visible {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+        bool Visible
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In()]
-            set; }
+            set;
+        }
 
-        bool ShowTips {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+        bool ShowTips
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In()]
-            set; }
+            set;
+        }
 
-        string this[[In()] double X, [In()] double Y, [In()] double Tolerance] {[MethodImpl(MethodImplOptions.InternalCall)]
+        string this[[In()] double X, [In()] double Y, [In()] double Tolerance]
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            get; }
+            get;
+        }
 
-        bool Cached {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+        bool Cached
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In()]
-            set; }
+            set;
+        }
 
-        int SupportedDrawPhases {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        int SupportedDrawPhases
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        ISpatialReference SpatialReference {[MethodImpl(MethodImplOptions.InternalCall)]
+        ISpatialReference SpatialReference
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In()]
             [param: MarshalAs(UnmanagedType.Interface)]
-            set; }
+            set;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void Draw([In()][ComAliasName("miraVan.esriDrawPhase")] esriDrawPhase drawPhase, [In()][MarshalAs(UnmanagedType.Interface)] IDisplay Display, [In()][MarshalAs(UnmanagedType.Interface)] ITrackCancel trackCancel);
+        void Draw([In()] [ComAliasName("miraVan.esriDrawPhase")] esriDrawPhase drawPhase, [In()] [MarshalAs(UnmanagedType.Interface)] IDisplay Display, [In()] [MarshalAs(UnmanagedType.Interface)] ITrackCancel trackCancel);
     }
 
     [ComImport, Guid("B9B94AE1-0CE2-3F79-947B-95C9B97020C9"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
@@ -3396,7 +3939,7 @@ namespace miraVan
     public interface ILayerFields
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
-        int FindField([In()][MarshalAs(UnmanagedType.BStr)] string FieldName);
+        int FindField([In()] [MarshalAs(UnmanagedType.BStr)] string FieldName);
     }
 
     [ComImport, Guid("D50B4B16-35FD-3F81-9496-B0CEE5AE1447"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
@@ -3457,177 +4000,303 @@ namespace miraVan
     [ComImport, Guid("FE55FD4D-EC3C-3A9D-B00C-1D5E729294F1"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface ILegendItem2
     {
-        string Name {[return: MarshalAs(UnmanagedType.BStr)]
+        string Name
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+            get;
+        }
 
-        bool this[[In, MarshalAs(UnmanagedType.Interface)] ILayer Layer] {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        bool this[[In, MarshalAs(UnmanagedType.Interface)] ILayer Layer]
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        ILayer Layer {[return: MarshalAs(UnmanagedType.Interface)]
+        ILayer Layer
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            get; [param: In, MarshalAs(UnmanagedType.Interface)]
+            get;
+            [param: In, MarshalAs(UnmanagedType.Interface)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            set; }
+            set;
+        }
 
-        bool NewColumn {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [param: In]
+        bool NewColumn
+        {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            set; }
+            get;
+            [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
 
-        short Columns {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [param: In]
+        short Columns
+        {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            set; }
+            get;
+            [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
 
-        bool KeepTogether {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [param: In]
+        bool KeepTogether
+        {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            set; }
+            get;
+            [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
 
-        bool ShowLayerName {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [param: In]
+        bool ShowLayerName
+        {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            set; }
+            get;
+            [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
 
-        ITextSymbol LayerNameSymbol {[return: MarshalAs(UnmanagedType.Interface)]
+        ITextSymbol LayerNameSymbol
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            get; [param: In, MarshalAs(UnmanagedType.Interface)]
+            get;
+            [param: In, MarshalAs(UnmanagedType.Interface)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            set; }
+            set;
+        }
 
-        int GroupIndex {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [param: In]
+        int GroupIndex
+        {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            set; }
+            get;
+            [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
 
-        bool ShowHeading {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [param: In]
+        bool ShowHeading
+        {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            set; }
+            get;
+            [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
 
-        ITextSymbol HeadingSymbol {[return: MarshalAs(UnmanagedType.Interface)]
+        ITextSymbol HeadingSymbol
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            get; [param: In, MarshalAs(UnmanagedType.Interface)]
+            get;
+            [param: In, MarshalAs(UnmanagedType.Interface)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            set; }
+            set;
+        }
 
-        ILegendClassFormat LegendClassFormat {[return: MarshalAs(UnmanagedType.Interface)]
+        ILegendClassFormat LegendClassFormat
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            get; [param: In, MarshalAs(UnmanagedType.Interface)]
+            get;
+            [param: In, MarshalAs(UnmanagedType.Interface)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            set; }
+            set;
+        }
 
-        bool ShowLabels {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [param: In]
+        bool ShowLabels
+        {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            set; }
+            get;
+            [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
 
-        bool ShowDescriptions {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [param: In]
+        bool ShowDescriptions
+        {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            set; }
+            get;
+            [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         void CreateGraphics([In, MarshalAs(UnmanagedType.Interface)] IDisplay Display, [In, MarshalAs(UnmanagedType.Interface)] ILegendFormat LegendFormat);
 
-        double Width {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
-
-        double Height {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
-
-        IEnumElement Graphics {[return: MarshalAs(UnmanagedType.Interface)]
+        double Width
+        {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+            get;
+        }
+
+        double Height
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        IEnumElement Graphics
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
     }
 
     [ComImport, Guid("EF3F6BB4-015C-34E1-9191-DDB5F51917DD"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface ILegendItem3
     {
-        string Name {[return: MarshalAs(UnmanagedType.BStr)]
+        string Name
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+            get;
+        }
 
-        bool this[[In, MarshalAs(UnmanagedType.Interface)] ILayer Layer] {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        bool this[[In, MarshalAs(UnmanagedType.Interface)] ILayer Layer]
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        ILayer Layer {[return: MarshalAs(UnmanagedType.Interface)]
+        ILayer Layer
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            get; [param: In, MarshalAs(UnmanagedType.Interface)]
+            get;
+            [param: In, MarshalAs(UnmanagedType.Interface)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            set; }
+            set;
+        }
 
-        bool NewColumn {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [param: In]
+        bool NewColumn
+        {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            set; }
+            get;
+            [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
 
-        short Columns {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [param: In]
+        short Columns
+        {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            set; }
+            get;
+            [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
 
-        bool KeepTogether {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [param: In]
+        bool KeepTogether
+        {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            set; }
+            get;
+            [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
 
-        bool ShowLayerName {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [param: In]
+        bool ShowLayerName
+        {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            set; }
+            get;
+            [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
 
-        ITextSymbol LayerNameSymbol {[return: MarshalAs(UnmanagedType.Interface)]
+        ITextSymbol LayerNameSymbol
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            get; [param: In, MarshalAs(UnmanagedType.Interface)]
+            get;
+            [param: In, MarshalAs(UnmanagedType.Interface)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            set; }
+            set;
+        }
 
-        int GroupIndex {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [param: In]
+        int GroupIndex
+        {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            set; }
+            get;
+            [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
 
-        bool ShowHeading {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [param: In]
+        bool ShowHeading
+        {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            set; }
+            get;
+            [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
 
-        ITextSymbol HeadingSymbol {[return: MarshalAs(UnmanagedType.Interface)]
+        ITextSymbol HeadingSymbol
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            get; [param: In, MarshalAs(UnmanagedType.Interface)]
+            get;
+            [param: In, MarshalAs(UnmanagedType.Interface)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            set; }
+            set;
+        }
 
-        ILegendClassFormat LegendClassFormat {[return: MarshalAs(UnmanagedType.Interface)]
+        ILegendClassFormat LegendClassFormat
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            get; [param: In, MarshalAs(UnmanagedType.Interface)]
+            get;
+            [param: In, MarshalAs(UnmanagedType.Interface)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            set; }
+            set;
+        }
 
-        bool ShowLabels {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [param: In]
+        bool ShowLabels
+        {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            set; }
+            get;
+            [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
 
-        bool ShowDescriptions {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [param: In]
+        bool ShowDescriptions
+        {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            set; }
+            get;
+            [param: In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         void CreateGraphics([In, MarshalAs(UnmanagedType.Interface)] IDisplay Display, [In, MarshalAs(UnmanagedType.Interface)] ILegendFormat LegendFormat);
 
-        double Width {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
-
-        double Height {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
-
-        IEnumElement Graphics {[return: MarshalAs(UnmanagedType.Interface)]
+        double Width
+        {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+            get;
+        }
+
+        double Height
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        IEnumElement Graphics
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         void ChangeFlowDirection(bool RightToLeft);
@@ -3646,15 +4315,21 @@ namespace miraVan
     [ComImport, Guid("BBB61DDD-411F-3A03-999F-58CABD4A10AB"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface ILensWindow
     {
-        object Application {[MethodImpl(MethodImplOptions.InternalCall)]
+        object Application
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
             [param: MarshalAs(UnmanagedType.IDispatch)]
-            set; }
+            set;
+        }
 
         [ComAliasName("miraVan.OLE_HANDLE")]
-        int hWnd {[MethodImpl(MethodImplOptions.InternalCall)]
+        int hWnd
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: ComAliasName("miraVan.OLE_HANDLE")]
-            get; }
+            get;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         void QueryPosition(out int Left, out int Top, out int Right, out int bottom);
@@ -3662,11 +4337,17 @@ namespace miraVan
         [MethodImpl(MethodImplOptions.InternalCall)]
         void PutPosition([In] int Left, [In] int Top, [In] int Right, [In] int bottom);
 
-        bool IsVisible {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        bool IsVisible
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        bool IsDockable {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        bool IsDockable
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Show([In] bool Show);
@@ -3674,19 +4355,30 @@ namespace miraVan
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Refresh();
 
-        IScreenDisplay ScreenDisplay {[MethodImpl(MethodImplOptions.InternalCall)]
+        IScreenDisplay ScreenDisplay
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; }
+            get;
+        }
 
-        bool UpdateWhileDragging {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+        bool UpdateWhileDragging
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
-            set; }
+            set;
+        }
 
-        bool IsLive {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+        bool IsLive
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
-            set; }
+            set;
+        }
     }
 
     [ComImport, Guid("5633886E-F11D-312E-A88F-D762D13AC3CB"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
@@ -3821,11 +4513,15 @@ namespace miraVan
         [MethodImpl(((MethodImplOptions)(4096)))]
         void TransformPointsII([ComAliasName("miraVan.esriTransformDirection")] esriTransformDirection Direction, int cPoints, ref int inPoints, ref int outPoints);
 
-        string Name {[MethodImpl(((MethodImplOptions)(4096)))]
+        string Name
+        {
+            [MethodImpl(((MethodImplOptions)(4096)))]
             [return: MarshalAs(UnmanagedType.BStr)]
-            get; [MethodImpl(((MethodImplOptions)(4096)))]
+            get;
+            [MethodImpl(((MethodImplOptions)(4096)))]
             [param: MarshalAs(UnmanagedType.BStr)]
-            set; }
+            set;
+        }
 
         [MethodImpl(((MethodImplOptions)(4096)))]
         void GetSpatialReferences([MarshalAs(UnmanagedType.Interface)] out ISpatialReference from, [MarshalAs(UnmanagedType.Interface)] out ISpatialReference to);
@@ -4155,11 +4851,17 @@ namespace miraVan
     [ComImport, Guid("B2F2557E-B339-3892-8309-AC3B109D2378"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IOverposter2
     {
-        int NumClasses {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        int NumClasses
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        esriOverposterCaps this[[In, MarshalAs(UnmanagedType.Interface)] ILayer Layer] {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        esriOverposterCaps this[[In, MarshalAs(UnmanagedType.Interface)] ILayer Layer]
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         int AddClass([In, MarshalAs(UnmanagedType.Interface)] IOverposterLayerProperties props);
@@ -4203,11 +4905,17 @@ namespace miraVan
         [MethodImpl(MethodImplOptions.InternalCall)]
         void ReleaseResources();
 
-        int NumberOfUnplacedLabels {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        int NumberOfUnplacedLabels
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        int NumberOfPlacedLabels {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        int NumberOfPlacedLabels
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
     }
 
     [ComImport, Guid("AAAEEA0A-A2D9-3EE5-8F6F-0016A471F748"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
@@ -4253,96 +4961,159 @@ namespace miraVan
     [ComImport, Guid("22ABEF52-84C9-339A-94D1-AD6657D9EE3F"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IPSDriver2
     {
-        esriPSDriverImageCompression ImageCompression {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+        esriPSDriverImageCompression ImageCompression
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
-            set; }
+            set;
+        }
 
-        bool ArcPressSeparateImage {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+        bool ArcPressSeparateImage
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
-            set; }
+            set;
+        }
 
-        bool ArcPressSeparateImageRotate {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+        bool ArcPressSeparateImageRotate
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
-            set; }
+            set;
+        }
 
-        IFontMapCollection FontMapCollection {[MethodImpl(MethodImplOptions.InternalCall)]
+        IFontMapCollection FontMapCollection
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
             [param: MarshalAs(UnmanagedType.Interface)]
-            set; }
+            set;
+        }
 
-        string PPDFile {[MethodImpl(MethodImplOptions.InternalCall)]
+        string PPDFile
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
-            set; }
+            set;
+        }
 
-        short Marks {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+        short Marks
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
-            set; }
+            set;
+        }
 
-        int this[[In] esriPSDriverHalfTone HalfTone] {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+        int this[[In] esriPSDriverHalfTone HalfTone]
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
-            set; }
+            set;
+        }
 
-        string FormName {[MethodImpl(MethodImplOptions.InternalCall)]
+        string FormName
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
-            set; }
+            set;
+        }
 
-        IEnvelope PrintableBounds {[MethodImpl(MethodImplOptions.InternalCall)]
+        IEnvelope PrintableBounds
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
             [param: MarshalAs(UnmanagedType.Interface)]
-            set; }
+            set;
+        }
 
-        short Orientation {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+        short Orientation
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
-            set; }
+            set;
+        }
 
-        esriPSDriverEmulsion Emulsion {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+        esriPSDriverEmulsion Emulsion
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
-            set; }
+            set;
+        }
 
-        esriPSDriverImage Image {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+        esriPSDriverImage Image
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
-            set; }
+            set;
+        }
 
-        bool OneBitImageTransparency {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+        bool OneBitImageTransparency
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
-            set; }
+            set;
+        }
 
-        bool UseEMFFrameBoxForPSBoundingBox {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+        bool UseEMFFrameBoxForPSBoundingBox
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
-            set; }
+            set;
+        }
 
-        esriPSDriverPSLanguageLevel PSLanguageLevel {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+        esriPSDriverPSLanguageLevel PSLanguageLevel
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
-            set; }
+            set;
+        }
 
-        IStepProgressor StepProgressor {[MethodImpl(MethodImplOptions.InternalCall)]
+        IStepProgressor StepProgressor
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
             [param: MarshalAs(UnmanagedType.Interface)]
-            set; }
+            set;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void CreatePS([In][MarshalAs(UnmanagedType.BStr)] string InputFileName, [In][MarshalAs(UnmanagedType.BStr)] string OutputFileName);
+        void CreatePS([In] [MarshalAs(UnmanagedType.BStr)] string InputFileName, [In] [MarshalAs(UnmanagedType.BStr)] string OutputFileName);
     }
 
     [ComImport, Guid("E29050EB-E872-35EA-9BD3-344CDA36F5BA"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
@@ -4483,30 +5254,33 @@ namespace miraVan
     [ComImport, Guid("3598881D-3741-3F01-AA23-5BCD8FC04132"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IPropertySet2
     {
-        int Count {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        int Count
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        object GetProperty([In][MarshalAs(UnmanagedType.BStr)] string Name);
+        object GetProperty([In] [MarshalAs(UnmanagedType.BStr)] string Name);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void GetProperties([In][MarshalAs(UnmanagedType.Struct)] object names, [MarshalAs(UnmanagedType.Struct)] out object Values);
+        void GetProperties([In] [MarshalAs(UnmanagedType.Struct)] object names, [MarshalAs(UnmanagedType.Struct)] out object Values);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         void GetAllProperties([MarshalAs(UnmanagedType.Struct)] out object names, [MarshalAs(UnmanagedType.Struct)] out object Values);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void SetProperty([In][MarshalAs(UnmanagedType.BStr)] string Name, [In][MarshalAs(UnmanagedType.Struct)] object Value);
+        void SetProperty([In] [MarshalAs(UnmanagedType.BStr)] string Name, [In] [MarshalAs(UnmanagedType.Struct)] object Value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void SetProperties([In][MarshalAs(UnmanagedType.Struct)] object names, [In][MarshalAs(UnmanagedType.Struct)] object Values);
+        void SetProperties([In] [MarshalAs(UnmanagedType.Struct)] object names, [In] [MarshalAs(UnmanagedType.Struct)] object Values);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        bool IsEqual([In][MarshalAs(UnmanagedType.Interface)] IPropertySet PropertySet);
+        bool IsEqual([In] [MarshalAs(UnmanagedType.Interface)] IPropertySet PropertySet);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void RemoveProperty([In][MarshalAs(UnmanagedType.BStr)] string Name);
+        void RemoveProperty([In] [MarshalAs(UnmanagedType.BStr)] string Name);
     }
 
     [ComImport, Guid("BF22B26A-9ABF-322F-B53E-F1455E34400A"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
@@ -4652,8 +5426,11 @@ namespace miraVan
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Resample([In] rstResamplingTypes resampleType, [In] double newCellsize, [In, MarshalAs(UnmanagedType.Interface)] IRaster ipRaster);
 
-        bool this[[In, MarshalAs(UnmanagedType.Interface)] IRaster ipRaster] {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        bool this[[In, MarshalAs(UnmanagedType.Interface)] IRaster ipRaster]
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
     }
 
     [ComImport, Guid("7259ED49-8705-3CCE-BC91-1C157D79A6F2"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
@@ -4756,17 +5533,17 @@ namespace miraVan
     {
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        IRasterDataset OpenRasterDataset([In][MarshalAs(UnmanagedType.BStr)] string Name);
+        IRasterDataset OpenRasterDataset([In] [MarshalAs(UnmanagedType.BStr)] string Name);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        bool IsWorkspace([In][MarshalAs(UnmanagedType.BStr)] string Name);
+        bool IsWorkspace([In] [MarshalAs(UnmanagedType.BStr)] string Name);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         bool CanCopy();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        IDataset Copy([In][MarshalAs(UnmanagedType.BStr)] string copyName, [In][MarshalAs(UnmanagedType.Interface)] IWorkspace copyWorkspace);
+        IDataset Copy([In] [MarshalAs(UnmanagedType.BStr)] string copyName, [In] [MarshalAs(UnmanagedType.Interface)] IWorkspace copyWorkspace);
     }
 
     [ComImport, Guid("6114DC9D-7799-38B9-90B6-BC5D42047EA1"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
@@ -4815,20 +5592,38 @@ namespace miraVan
     [ComImport, Guid("28141F4A-D90C-378C-9250-69003D08AEC0"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IReferenceDataFieldEdit
     {
-        string DisplayName {[return: MarshalAs(UnmanagedType.BStr)]
-            get; }
+        string DisplayName
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
 
-        string InternalName {[return: MarshalAs(UnmanagedType.BStr)]
-            get; }
+        string InternalName
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
 
-        bool IsObjectID { get; }
+        bool IsObjectID
+        {
+            get;
+        }
 
-        bool IsShape { get; }
+        bool IsShape
+        {
+            get;
+        }
 
-        string Name {[return: MarshalAs(UnmanagedType.BStr)]
-            get; }
+        string Name
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
 
-        bool Required { get; }
+        bool Required
+        {
+            get;
+        }
     }
 
     [ComImport, Guid("ECACF5A3-8B1D-381C-BE4E-E837F2AD368C"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
@@ -4844,13 +5639,22 @@ namespace miraVan
     [ComImport, Guid("417B226B-BE4C-3CD7-84C4-CC6995094484"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IReferenceDataIndexEdit
     {
-        string DisplayName {[return: MarshalAs(UnmanagedType.BStr)]
-            get; }
+        string DisplayName
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
 
-        string Name {[return: MarshalAs(UnmanagedType.BStr)]
-            get; }
+        string Name
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
 
-        bool Exists { get; }
+        bool Exists
+        {
+            get;
+        }
 
         void Build([In, MarshalAs(UnmanagedType.BStr)] string ConfigKeyword, [In, Optional, MarshalAs(UnmanagedType.Interface)] ITrackCancel CancelTracker);
     }
@@ -4863,25 +5667,40 @@ namespace miraVan
     [ComImport, Guid("925A3D53-6B17-3117-AA9B-6FFCC14D260F"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IReferenceDataTableEdit
     {
-        string DisplayName {[MethodImpl(MethodImplOptions.InternalCall)]
+        string DisplayName
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            get; }
+            get;
+        }
 
-        IEnumReferenceDataField Fields {[MethodImpl(MethodImplOptions.InternalCall)]
+        IEnumReferenceDataField Fields
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; }
+            get;
+        }
 
-        IEnumReferenceDataIndex GeocodingIndexes {[MethodImpl(MethodImplOptions.InternalCall)]
+        IEnumReferenceDataIndex GeocodingIndexes
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; }
+            get;
+        }
 
-        ITableName Name {[MethodImpl(MethodImplOptions.InternalCall)]
+        ITableName Name
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; }
+            get;
+        }
 
-        IArray Filters {[MethodImpl(MethodImplOptions.InternalCall)]
+        IArray Filters
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; }
+            get;
+        }
     }
 
     [ComImport, Guid("F4B8C87B-EF82-3722-A650-7793F2E6A8FF"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
@@ -4892,15 +5711,24 @@ namespace miraVan
     [ComImport, Guid("920DDEB2-914E-3F35-8DFD-47F4E708F2D4"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IReferenceScaleOperation
     {
-        string MenuString {[MethodImpl(MethodImplOptions.InternalCall)]
+        string MenuString
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            get; }
+            get;
+        }
 
-        bool CanUndo {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        bool CanUndo
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        bool CanRedo {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        bool CanRedo
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Do();
@@ -4980,103 +5808,148 @@ namespace miraVan
     [ComImport, Guid("8140B021-C5C0-30AE-963D-5F4E63572D4B"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IRelationshipClass2
     {
-        string OriginPrimaryKey {[MethodImpl(MethodImplOptions.InternalCall)]
+        string OriginPrimaryKey
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            get; }
+            get;
+        }
 
-        string DestinationPrimaryKey {[return: MarshalAs(UnmanagedType.BStr)]
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
-
-        string OriginForeignKey {[return: MarshalAs(UnmanagedType.BStr)]
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
-
-        string DestinationForeignKey {[return: MarshalAs(UnmanagedType.BStr)]
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
-
-        int RelationshipClassID {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
-
-        IObjectClass OriginClass {[MethodImpl(MethodImplOptions.InternalCall)]
-            [return: MarshalAs(UnmanagedType.Interface)]
-            get; }
-
-        IObjectClass DestinationClass {[MethodImpl(MethodImplOptions.InternalCall)]
-            [return: MarshalAs(UnmanagedType.Interface)]
-            get; }
-
-        IFeatureDataset FeatureDataset {[return: MarshalAs(UnmanagedType.Interface)]
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
-
-        string ForwardPathLabel {[return: MarshalAs(UnmanagedType.BStr)]
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
-
-        string BackwardPathLabel {[MethodImpl(MethodImplOptions.InternalCall)]
+        string DestinationPrimaryKey
+        {
             [return: MarshalAs(UnmanagedType.BStr)]
-            get; }
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        esriRelCardinality Cardinality {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        string OriginForeignKey
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        esriRelNotification Notification {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        string DestinationForeignKey
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        bool IsAttributed {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        int RelationshipClassID
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        bool IsComposite {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
-
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.Interface)]
-        IRelationship CreateRelationship([MarshalAs(UnmanagedType.Interface)][In()] IObject OriginObject, [MarshalAs(UnmanagedType.Interface)][In()] IObject DestinationObject);
-
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.Interface)]
-        IRelationship GetRelationship([MarshalAs(UnmanagedType.Interface)][In()] IObject OriginObject, [MarshalAs(UnmanagedType.Interface)][In()] IObject DestinationObject);
-
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        void DeleteRelationship([MarshalAs(UnmanagedType.Interface)][In()] IObject OriginObject, [MarshalAs(UnmanagedType.Interface)][In()] IObject DestinationObject);
-
-        [return: MarshalAs(UnmanagedType.Interface)]
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        ISet GetObjectsRelatedToObject([MarshalAs(UnmanagedType.Interface)][In()] IObject anObject);
-
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.Interface)]
-        IEnumRelationship GetRelationshipsForObject([MarshalAs(UnmanagedType.Interface)][In()] IObject anObject);
-
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        void DeleteRelationshipsForObject([MarshalAs(UnmanagedType.Interface)][In()] IObject anObject);
-
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.Interface)]
-        ISet GetObjectsRelatedToObjectSet([MarshalAs(UnmanagedType.Interface)][In()] ISet anObjectSet);
-
-        [return: MarshalAs(UnmanagedType.Interface)]
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        IEnumRelationship GetRelationshipsForObjectSet([MarshalAs(UnmanagedType.Interface)][In()] ISet anObjectSet);
-
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.Interface)]
-        IRelClassEnumRowPairs GetObjectsMatchingObjectSet([MarshalAs(UnmanagedType.Interface)][In()] ISet pSrcObjectSet);
-
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        void DeleteRelationshipsForObjectSet([MarshalAs(UnmanagedType.Interface)][In()] ISet anObjectSet);
-
-        IEnumRule RelationshipRules {[MethodImpl(MethodImplOptions.InternalCall)]
+        IObjectClass OriginClass
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; }
+            get;
+        }
+
+        IObjectClass DestinationClass
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        IFeatureDataset FeatureDataset
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        string ForwardPathLabel
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        string BackwardPathLabel
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        esriRelCardinality Cardinality
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        esriRelNotification Notification
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        bool IsAttributed
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        bool IsComposite
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void AddRelationshipRule([MarshalAs(UnmanagedType.Interface)][In()] IRule Rule);
+        [return: MarshalAs(UnmanagedType.Interface)]
+        IRelationship CreateRelationship([MarshalAs(UnmanagedType.Interface)] [In()] IObject OriginObject, [MarshalAs(UnmanagedType.Interface)] [In()] IObject DestinationObject);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void DeleteRelationshipRule([MarshalAs(UnmanagedType.Interface)][In()] IRule Rule);
+        [return: MarshalAs(UnmanagedType.Interface)]
+        IRelationship GetRelationship([MarshalAs(UnmanagedType.Interface)] [In()] IObject OriginObject, [MarshalAs(UnmanagedType.Interface)] [In()] IObject DestinationObject);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void DeleteRelationship([MarshalAs(UnmanagedType.Interface)] [In()] IObject OriginObject, [MarshalAs(UnmanagedType.Interface)] [In()] IObject DestinationObject);
+
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        ISet GetObjectsRelatedToObject([MarshalAs(UnmanagedType.Interface)] [In()] IObject anObject);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        IEnumRelationship GetRelationshipsForObject([MarshalAs(UnmanagedType.Interface)] [In()] IObject anObject);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void DeleteRelationshipsForObject([MarshalAs(UnmanagedType.Interface)] [In()] IObject anObject);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        ISet GetObjectsRelatedToObjectSet([MarshalAs(UnmanagedType.Interface)] [In()] ISet anObjectSet);
+
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        IEnumRelationship GetRelationshipsForObjectSet([MarshalAs(UnmanagedType.Interface)] [In()] ISet anObjectSet);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        IRelClassEnumRowPairs GetObjectsMatchingObjectSet([MarshalAs(UnmanagedType.Interface)] [In()] ISet pSrcObjectSet);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void DeleteRelationshipsForObjectSet([MarshalAs(UnmanagedType.Interface)] [In()] ISet anObjectSet);
+
+        IEnumRule RelationshipRules
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void AddRelationshipRule([MarshalAs(UnmanagedType.Interface)] [In()] IRule Rule);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void DeleteRelationshipRule([MarshalAs(UnmanagedType.Interface)] [In()] IRule Rule);
     }
 
     [ComImport, Guid("39005E3B-1560-38F9-B23D-50EC323EC8A6"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
@@ -5107,27 +5980,42 @@ namespace miraVan
     [ComImport, Guid("BDF00C92-10F6-3D30-983B-616426F246D8"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IRelationshipRule
     {
-        int Category {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
-            [param: In()]
-            set; }
-
-        string Helpstring {[return: MarshalAs(UnmanagedType.BStr)]
+        int Category
+        {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            get; [param: MarshalAs(UnmanagedType.BStr)]
+            get;
             [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In()]
-            set; }
+            set;
+        }
 
-        int ID {[TypeLibFunc(TypeLibFuncFlags.FHidden)]
+        string Helpstring
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [param: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In()]
+            set;
+        }
+
+        int ID
+        {
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In()]
-            set; }
+            set;
+        }
 
-        esriRuleType Type {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        esriRuleType Type
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
     }
 
     [ComImport, Guid("9C39946F-87B9-3CEE-BCD1-1745236C4EBF"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
@@ -5305,10 +6193,10 @@ namespace miraVan
         void IsDirty();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void Load([In()][MarshalAs(UnmanagedType.Interface)] IStream pstm);
+        void Load([In()] [MarshalAs(UnmanagedType.Interface)] IStream pstm);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void Save([In()][MarshalAs(UnmanagedType.Interface)] IStream pstm, [In()] int fClearDirty);
+        void Save([In()] [MarshalAs(UnmanagedType.Interface)] IStream pstm, [In()] int fClearDirty);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         void GetSizeMax(out _ULARGE_INTEGER pcbSize);
@@ -5394,46 +6282,76 @@ namespace miraVan
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Reset();
 
-        bool IsFeatureTypeSimple {[MethodImpl(MethodImplOptions.InternalCall)]
+        bool IsFeatureTypeSimple
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
-            set; }
+            set;
+        }
 
-        IDatasetName InputDatasetName {[MethodImpl(MethodImplOptions.InternalCall)]
+        IDatasetName InputDatasetName
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In, MarshalAs(UnmanagedType.Interface)]
-            set; }
+            set;
+        }
 
-        IQueryFilter InputQueryFilter {[MethodImpl(MethodImplOptions.InternalCall)]
+        IQueryFilter InputQueryFilter
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In, MarshalAs(UnmanagedType.Interface)]
-            set; }
+            set;
+        }
 
-        IGeometryDef OutputGeometryDef {[MethodImpl(MethodImplOptions.InternalCall)]
+        IGeometryDef OutputGeometryDef
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In, MarshalAs(UnmanagedType.Interface)]
-            set; }
+            set;
+        }
 
-        IFields OutputFields {[MethodImpl(MethodImplOptions.InternalCall)]
+        IFields OutputFields
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In, MarshalAs(UnmanagedType.Interface)]
-            set; }
+            set;
+        }
 
-        IFeatureDatasetName OutputFeatureDatasetName {[MethodImpl(MethodImplOptions.InternalCall)]
+        IFeatureDatasetName OutputFeatureDatasetName
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In, MarshalAs(UnmanagedType.Interface)]
-            set; }
+            set;
+        }
 
-        IDatasetName OutputDatasetName {[MethodImpl(MethodImplOptions.InternalCall)]
+        IDatasetName OutputDatasetName
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In, MarshalAs(UnmanagedType.Interface)]
-            set; }
+            set;
+        }
 
-        string ConfigurationKeyword {[MethodImpl(MethodImplOptions.InternalCall)]
+        string ConfigurationKeyword
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In, MarshalAs(UnmanagedType.BStr)]
-            set; }
+            set;
+        }
 
-        int FlushInterval {[MethodImpl(MethodImplOptions.InternalCall)]
+        int FlushInterval
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
-            set; }
+            set;
+        }
 
         [ComAliasName("miraVan.OLE_HANDLE")]
-        int ParentWindowHandle {[MethodImpl(MethodImplOptions.InternalCall)]
+        int ParentWindowHandle
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In, ComAliasName("miraVan.OLE_HANDLE")]
-            set; }
+            set;
+        }
     }
 
     [ComImport, Guid("1D873C93-66F4-365A-8E0F-0F659EBC2AEB"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
@@ -5485,62 +6403,94 @@ namespace miraVan
     public interface ISimpleTextSymbol
     {
         [ComAliasName("StdType.IFontDisp")]
-        StdType.IFontDisp Font {[return: MarshalAs(UnmanagedType.Interface)]
+        StdType.IFontDisp Font
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
             [return: ComAliasName("StdType.IFontDisp")]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In()]
             [param: MarshalAs(UnmanagedType.Interface)]
             [param: ComAliasName("StdType.IFontDisp")]
-            set; }
+            set;
+        }
 
-        double Size {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+        double Size
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In()]
-            set; }
+            set;
+        }
 
-        IColor Color {[MethodImpl(MethodImplOptions.InternalCall)]
+        IColor Color
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In()]
             [param: MarshalAs(UnmanagedType.Interface)]
-            set; }
+            set;
+        }
 
         [ComAliasName("miraVan.esriTextVerticalAlignment")]
-        esriTextVerticalAlignment VerticalAlignment {[return: ComAliasName("miraVan.esriTextVerticalAlignment")]
+        esriTextVerticalAlignment VerticalAlignment
+        {
+            [return: ComAliasName("miraVan.esriTextVerticalAlignment")]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In()]
             [param: ComAliasName("miraVan.esriTextVerticalAlignment")]
-            set; }
+            set;
+        }
 
         [ComAliasName("miraVan.esriTextHorizontalAlignment")]
-        esriTextHorizontalAlignment HorizontalAlignment {[return: ComAliasName("miraVan.esriTextHorizontalAlignment")]
+        esriTextHorizontalAlignment HorizontalAlignment
+        {
+            [return: ComAliasName("miraVan.esriTextHorizontalAlignment")]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In()]
             [param: ComAliasName("miraVan.esriTextHorizontalAlignment")]
-            set; }
+            set;
+        }
 
-        double Angle {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
-            [param: In()]
-            set; }
-
-        bool RightToLeft {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
-            [param: In()]
-            set; }
-
-        string Text {[return: MarshalAs(UnmanagedType.BStr)]
+        double Angle
+        {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In()]
+            set;
+        }
+
+        bool RightToLeft
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In()]
+            set;
+        }
+
+        string Text
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In()]
             [param: MarshalAs(UnmanagedType.BStr)]
-            set; }
+            set;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void GetTextSize([In()][ComAliasName("miraVan.OLE_HANDLE")] int hDC, [In()][MarshalAs(UnmanagedType.Interface)] ITransformation Transformation, [In()][MarshalAs(UnmanagedType.BStr)] string Text, out double xSize, out double ySize);
+        void GetTextSize([In()] [ComAliasName("miraVan.OLE_HANDLE")] int hDC, [In()] [MarshalAs(UnmanagedType.Interface)] ITransformation Transformation, [In()] [MarshalAs(UnmanagedType.BStr)] string Text, out double xSize, out double ySize);
     }
 
     [ComImport, Guid("28C25542-BF3B-3E0E-9E91-5D3B3507A40D"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
@@ -5556,13 +6506,16 @@ namespace miraVan
     [ComImport, Guid("CC62E1AD-285B-3DCD-B9A9-A96FCB82B218"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface ISketchOperation2
     {
-        string MenuString {[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        string MenuString
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [param: In()]
             [param: MarshalAs(UnmanagedType.BStr)]
-            set; }
+            set;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        void Start([In()][MarshalAs(UnmanagedType.Interface)] IEditor Editor);
+        void Start([In()] [MarshalAs(UnmanagedType.Interface)] IEditor Editor);
     }
 
     [ComImport, Guid("606729EC-399F-34E9-B97A-773BCA7607EE"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
@@ -5573,12 +6526,15 @@ namespace miraVan
     [ComImport, Guid("008F6CE5-048F-33F0-BB20-0768CA4FEF37"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface ISnapAgent
     {
-        string Name {[MethodImpl(MethodImplOptions.InternalCall)]
+        string Name
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            get; }
+            get;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        bool Snap([In()][MarshalAs(UnmanagedType.Interface)] IGeometry geom, [In()][MarshalAs(UnmanagedType.Interface)] IPoint Point, [In()] double Tolerance);
+        bool Snap([In()] [MarshalAs(UnmanagedType.Interface)] IGeometry geom, [In()] [MarshalAs(UnmanagedType.Interface)] IPoint Point, [In()] double Tolerance);
     }
 
     [ComImport, Guid("6FCE9C1C-9D7E-3FD9-A7DE-0EF3EA168A90"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
@@ -5620,12 +6576,18 @@ namespace miraVan
         [MethodImpl(MethodImplOptions.InternalCall)]
         void EmptyCache();
 
-        bool CacheIsFull {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        bool CacheIsFull
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        IEnvelope CacheExtent {[MethodImpl(MethodImplOptions.InternalCall)]
+        IEnvelope CacheExtent
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; }
+            get;
+        }
     }
 
     [ComImport, Guid("8D90080F-0088-3FA7-AB67-4E3272D2E66F"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
@@ -5646,42 +6608,66 @@ namespace miraVan
     [ComImport, Guid("07E74136-EDBA-3A30-BCD5-45EB3F16791D"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface ISpatialReference
     {
-        string Name {[MethodImpl(MethodImplOptions.InternalCall)]
+        string Name
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            get; }
+            get;
+        }
 
-        string Alias {[MethodImpl(MethodImplOptions.InternalCall)]
+        string Alias
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            get; }
+            get;
+        }
 
-        string Abbreviation {[MethodImpl(MethodImplOptions.InternalCall)]
+        string Abbreviation
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            get; }
+            get;
+        }
 
-        string Remarks {[MethodImpl(MethodImplOptions.InternalCall)]
+        string Remarks
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            get; }
+            get;
+        }
 
-        int FactoryCode {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        int FactoryCode
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
         [ComAliasName("miraVan.esriSpatialReferenceImplHandle")]
-        int SpatialReferenceImpl {[MethodImpl(MethodImplOptions.InternalCall)]
+        int SpatialReferenceImpl
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [TypeLibFunc(((short)(1)))]
             [return: ComAliasName("miraVan.esriSpatialReferenceImplHandle")]
-            get; }
+            get;
+        }
 
         [ComAliasName("miraVan.esriPrecisionImplHandle")]
-        int PrecisionImpl {[MethodImpl(MethodImplOptions.InternalCall)]
+        int PrecisionImpl
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [TypeLibFunc(((short)(1)))]
             [return: ComAliasName("miraVan.esriPrecisionImplHandle")]
-            get; }
+            get;
+        }
 
         [ComAliasName("miraVan.esriPrecisionExImplHandle")]
-        int PrecisionExImpl {[MethodImpl(MethodImplOptions.InternalCall)]
+        int PrecisionExImpl
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [TypeLibFunc(((short)(1)))]
             [return: ComAliasName("miraVan.esriPrecisionExImplHandle")]
-            get; }
+            get;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         bool HasXYPrecision();
@@ -5693,7 +6679,7 @@ namespace miraVan
         bool HasMPrecision();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void IsPrecisionEqual([In()][MarshalAs(UnmanagedType.Interface)] ISpatialReference otherSR, out bool IsPrecisionEqual);
+        void IsPrecisionEqual([In()] [MarshalAs(UnmanagedType.Interface)] ISpatialReference otherSR, out bool IsPrecisionEqual);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         void SetFalseOriginAndUnits(double falseX, double falseY, double xyUnits);
@@ -5731,11 +6717,15 @@ namespace miraVan
         [MethodImpl(MethodImplOptions.InternalCall)]
         void SetMDomain([In()] double inMMin, [In()] double inMMax);
 
-        ILinearUnit ZCoordinateUnit {[MethodImpl(MethodImplOptions.InternalCall)]
+        ILinearUnit ZCoordinateUnit
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: MarshalAs(UnmanagedType.Interface)]
-            set; }
+            set;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Changed();
@@ -5822,23 +6812,41 @@ namespace miraVan
     [ComImport, Guid("C5347B41-6A69-3235-ACF9-CE222C2D3352"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IStreetNetwork
     {
-        esriNetworkStatus status {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        esriNetworkStatus status
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        int JunctionCount {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        int JunctionCount
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        int EdgeCount {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        int EdgeCount
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        int TurnCount {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        int TurnCount
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        int MaxDegree {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        int MaxDegree
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        int MaxTurn {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        int MaxTurn
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -5912,53 +6920,69 @@ namespace miraVan
     [ComImport, Guid("A42FAA60-3207-3FC5-B3DA-D4ABF8127589"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface ISymbolBackground
     {
-        string Name {[MethodImpl(MethodImplOptions.InternalCall)]
+        string Name
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
-            set; }
+            set;
+        }
 
-        double Gap {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+        double Gap
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
-            set; }
+            set;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void QueryBounds([In][MarshalAs(UnmanagedType.Interface)] IDisplay Display, [In][MarshalAs(UnmanagedType.Interface)] IGeometry Geometry, [In][MarshalAs(UnmanagedType.Interface)] IEnvelope Bounds);
+        void QueryBounds([In] [MarshalAs(UnmanagedType.Interface)] IDisplay Display, [In] [MarshalAs(UnmanagedType.Interface)] IGeometry Geometry, [In] [MarshalAs(UnmanagedType.Interface)] IEnvelope Bounds);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        IGeometry GetGeometry([In][MarshalAs(UnmanagedType.Interface)] IDisplay Display, [In][MarshalAs(UnmanagedType.Interface)] IGeometry Shape);
+        IGeometry GetGeometry([In] [MarshalAs(UnmanagedType.Interface)] IDisplay Display, [In] [MarshalAs(UnmanagedType.Interface)] IGeometry Shape);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void Draw([In][MarshalAs(UnmanagedType.Interface)] IDisplay Display, [In][MarshalAs(UnmanagedType.Interface)] IGeometry Geometry);
+        void Draw([In] [MarshalAs(UnmanagedType.Interface)] IDisplay Display, [In] [MarshalAs(UnmanagedType.Interface)] IGeometry Geometry);
     }
 
     [ComImport, Guid("3477FAC4-8C33-3E17-BA33-56FB4C602B02"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface ISymbolBorder
     {
-        string Name {[MethodImpl(MethodImplOptions.InternalCall)]
+        string Name
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
-            set; }
+            set;
+        }
 
-        double Gap {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+        double Gap
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
-            set; }
+            set;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void QueryBounds([In][MarshalAs(UnmanagedType.Interface)] IDisplay Display, [In][MarshalAs(UnmanagedType.Interface)] IGeometry Geometry, [In][MarshalAs(UnmanagedType.Interface)] IEnvelope Bounds);
+        void QueryBounds([In] [MarshalAs(UnmanagedType.Interface)] IDisplay Display, [In] [MarshalAs(UnmanagedType.Interface)] IGeometry Geometry, [In] [MarshalAs(UnmanagedType.Interface)] IEnvelope Bounds);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        IGeometry GetGeometry([In][MarshalAs(UnmanagedType.Interface)] IDisplay Display, [In][MarshalAs(UnmanagedType.Interface)] IGeometry Shape);
+        IGeometry GetGeometry([In] [MarshalAs(UnmanagedType.Interface)] IDisplay Display, [In] [MarshalAs(UnmanagedType.Interface)] IGeometry Shape);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void Draw([In][MarshalAs(UnmanagedType.Interface)] IDisplay Display, [In][MarshalAs(UnmanagedType.Interface)] IGeometry Geometry);
+        void Draw([In] [MarshalAs(UnmanagedType.Interface)] IDisplay Display, [In] [MarshalAs(UnmanagedType.Interface)] IGeometry Geometry);
     }
 
     [ComImport, Guid("76862BD2-B69C-330B-A9FB-0926F14B4CED"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
@@ -5999,21 +7023,33 @@ namespace miraVan
     [ComImport, Guid("49F4BCC6-E51D-3B17-A917-7FC8E9B7647E"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface ISymbolShadow
     {
-        string Name {[MethodImpl(MethodImplOptions.InternalCall)]
+        string Name
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In, MarshalAs(UnmanagedType.BStr)]
-            set; }
+            set;
+        }
 
-        double HorizontalSpacing {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+        double HorizontalSpacing
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
-            set; }
+            set;
+        }
 
-        double VerticalSpacing {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+        double VerticalSpacing
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
-            set; }
+            set;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         void QueryBounds([In, MarshalAs(UnmanagedType.Interface)] IDisplay Display, [In, MarshalAs(UnmanagedType.Interface)] IGeometry Geometry, [In, MarshalAs(UnmanagedType.Interface)] IEnvelope Bounds);
@@ -6104,11 +7140,17 @@ namespace miraVan
     [ComImport, Guid("1AB5E622-C7A6-384D-8FC8-AB55FDD1DF2A"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface ITopologicalOperator2
     {
-        bool IsSimple {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        bool IsSimple
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        bool IsKnownSimple {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        bool IsKnownSimple
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Simplify();
@@ -6152,9 +7194,12 @@ namespace miraVan
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Cut([MarshalAs(UnmanagedType.Interface)] IPolyline cutter, [MarshalAs(UnmanagedType.Interface)] out IGeometry leftGeom, [MarshalAs(UnmanagedType.Interface)] out IGeometry rightGeom);
 
-        IGeometry Boundary {[MethodImpl(MethodImplOptions.InternalCall)]
+        IGeometry Boundary
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; }
+            get;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         void ClipDense([MarshalAs(UnmanagedType.Interface)] IEnvelope clipperEnvelope, double denseDistance);
@@ -6263,23 +7308,36 @@ namespace miraVan
     public interface ITriangleFan
     {
         [ComAliasName("miraVan.esriGeometryType")]
-        esriGeometryType GeometryType {[MethodImpl(MethodImplOptions.InternalCall)]
+        esriGeometryType GeometryType
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: ComAliasName("miraVan.esriGeometryType")]
-            get; }
+            get;
+        }
 
         [ComAliasName("miraVan.esriGeometryDimension")]
-        esriGeometryDimension Dimension {[MethodImpl(MethodImplOptions.InternalCall)]
+        esriGeometryDimension Dimension
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: ComAliasName("miraVan.esriGeometryDimension")]
-            get; }
+            get;
+        }
 
-        ISpatialReference SpatialReference {[MethodImpl(MethodImplOptions.InternalCall)]
+        ISpatialReference SpatialReference
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: MarshalAs(UnmanagedType.Interface)]
-            set; }
+            set;
+        }
 
-        bool IsEmpty {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        bool IsEmpty
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         void SetEmpty();
@@ -6287,9 +7345,12 @@ namespace miraVan
         [MethodImpl(MethodImplOptions.InternalCall)]
         void QueryEnvelope([MarshalAs(UnmanagedType.Interface)] IEnvelope outEnvelope);
 
-        IEnvelope Envelope {[MethodImpl(MethodImplOptions.InternalCall)]
+        IEnvelope Envelope
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; }
+            get;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Project([MarshalAs(UnmanagedType.Interface)] ISpatialReference newReferenceSystem);
@@ -6308,23 +7369,36 @@ namespace miraVan
     public interface ITriangleStrip
     {
         [ComAliasName("miraVan.esriGeometryType")]
-        esriGeometryType GeometryType {[MethodImpl(MethodImplOptions.InternalCall)]
+        esriGeometryType GeometryType
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: ComAliasName("miraVan.esriGeometryType")]
-            get; }
+            get;
+        }
 
         [ComAliasName("miraVan.esriGeometryDimension")]
-        esriGeometryDimension Dimension {[MethodImpl(MethodImplOptions.InternalCall)]
+        esriGeometryDimension Dimension
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: ComAliasName("miraVan.esriGeometryDimension")]
-            get; }
+            get;
+        }
 
-        ISpatialReference SpatialReference {[MethodImpl(MethodImplOptions.InternalCall)]
+        ISpatialReference SpatialReference
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: MarshalAs(UnmanagedType.Interface)]
-            set; }
+            set;
+        }
 
-        bool IsEmpty {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        bool IsEmpty
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         void SetEmpty();
@@ -6332,9 +7406,12 @@ namespace miraVan
         [MethodImpl(MethodImplOptions.InternalCall)]
         void QueryEnvelope([MarshalAs(UnmanagedType.Interface)] IEnvelope outEnvelope);
 
-        IEnvelope Envelope {[MethodImpl(MethodImplOptions.InternalCall)]
+        IEnvelope Envelope
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; }
+            get;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Project([MarshalAs(UnmanagedType.Interface)] ISpatialReference newReferenceSystem);
@@ -6362,27 +7439,45 @@ namespace miraVan
     [ComImport, Guid("BEC0FB33-5A22-39D6-924B-6DDF61343ABC"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IUnit
     {
-        string Name {[MethodImpl(MethodImplOptions.InternalCall)]
+        string Name
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            get; }
+            get;
+        }
 
-        string Alias {[MethodImpl(MethodImplOptions.InternalCall)]
+        string Alias
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            get; }
+            get;
+        }
 
-        string Abbreviation {[MethodImpl(MethodImplOptions.InternalCall)]
+        string Abbreviation
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            get; }
+            get;
+        }
 
-        string Remarks {[MethodImpl(MethodImplOptions.InternalCall)]
+        string Remarks
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            get; }
+            get;
+        }
 
-        int FactoryCode {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        int FactoryCode
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        double ConversionFactor {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        double ConversionFactor
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
     }
 
     [ComImport, Guid("478A24F7-A3D2-3E7B-BE2A-46602B8E3C87"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
@@ -6393,23 +7488,41 @@ namespace miraVan
     [ComImport, Guid("508119F0-C82D-3730-9AAF-1E5957D67046"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IUtilityNetwork
     {
-        esriNetworkStatus status {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        esriNetworkStatus status
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        int JunctionCount {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        int JunctionCount
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        int EdgeCount {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        int EdgeCount
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        int TurnCount {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        int TurnCount
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        int MaxDegree {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        int MaxDegree
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        int MaxTurn {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        int MaxTurn
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -6423,23 +7536,41 @@ namespace miraVan
     [ComImport, Guid("23519BF6-1062-395B-A719-5416DD63923A"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IUtilityNetwork2
     {
-        esriNetworkStatus status {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        esriNetworkStatus status
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        int JunctionCount {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        int JunctionCount
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        int EdgeCount {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        int EdgeCount
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        int TurnCount {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        int TurnCount
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        int MaxDegree {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        int MaxDegree
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        int MaxTurn {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        int MaxTurn
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -6449,8 +7580,11 @@ namespace miraVan
         [return: MarshalAs(UnmanagedType.Interface)]
         IEnumNetEID CreateNetBrowser([In] esriElementType ElementType);
 
-        bool ValidFlowDirection {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        bool ValidFlowDirection
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         esriFlowDirection GetFlowDirection([In] int EdgeEID);
@@ -6485,31 +7619,37 @@ namespace miraVan
     [ComImport, Guid("C2684452-29F8-3A14-81D9-00AD4CA2AFC1"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IValidation2
     {
-        IEnumRule Rules {[MethodImpl(MethodImplOptions.InternalCall)]
+        IEnumRule Rules
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; }
+            get;
+        }
 
-        IEnumRule this[[In][MarshalAs(UnmanagedType.BStr)] string FieldName] {[MethodImpl(MethodImplOptions.InternalCall)]
+        IEnumRule this[[In] [MarshalAs(UnmanagedType.BStr)] string FieldName]
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; }
+            get;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void AddRule([In][MarshalAs(UnmanagedType.Interface)] IRule Rule);
+        void AddRule([In] [MarshalAs(UnmanagedType.Interface)] IRule Rule);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void DeleteRule([In][MarshalAs(UnmanagedType.Interface)] IRule Rule);
-
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.Interface)]
-        ISelectionSet Validate([In][MarshalAs(UnmanagedType.Interface)] IQueryFilter Selection, [In][MarshalAs(UnmanagedType.Interface)] IWorkspace Workspace);
+        void DeleteRule([In] [MarshalAs(UnmanagedType.Interface)] IRule Rule);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        ISelectionSet ValidateSelection([In][MarshalAs(UnmanagedType.Interface)] ISelectionSet Selection, [In][MarshalAs(UnmanagedType.Interface)] IWorkspace Workspace);
+        ISelectionSet Validate([In] [MarshalAs(UnmanagedType.Interface)] IQueryFilter Selection, [In] [MarshalAs(UnmanagedType.Interface)] IWorkspace Workspace);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        ISet ValidateSet([In][MarshalAs(UnmanagedType.Interface)] ISet Selection);
+        ISelectionSet ValidateSelection([In] [MarshalAs(UnmanagedType.Interface)] ISelectionSet Selection, [In] [MarshalAs(UnmanagedType.Interface)] IWorkspace Workspace);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        ISet ValidateSet([In] [MarshalAs(UnmanagedType.Interface)] ISet Selection);
     }
 
     [ComImport, Guid("63137991-65EF-3B6A-A8A9-172E9680FC73"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
@@ -6525,22 +7665,36 @@ namespace miraVan
     [ComImport, Guid("439851DB-ECC2-3AE7-9E20-BDE6212DA40C"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IVector3D
     {
-        int Dimension {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        int Dimension
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        bool IsEmpty {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+        bool IsEmpty
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         void SetEmpty();
 
-        double this[int componentIndex] {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
-            set; }
+        double this[int componentIndex]
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
 
-        double Magnitude {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; [MethodImpl(MethodImplOptions.InternalCall)]
-            set; }
+        double Magnitude
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Normalize();
@@ -6579,29 +7733,47 @@ namespace miraVan
     [ComImport, Guid("3BD5ED49-FFD1-32F9-B488-77C37598D1EA"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IVersionEdit2
     {
-        IEnumBSTR ModifiedClasses {[MethodImpl(MethodImplOptions.InternalCall)]
+        IEnumBSTR ModifiedClasses
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; }
+            get;
+        }
 
-        IEnumConflictClass ConflictClasses {[MethodImpl(MethodImplOptions.InternalCall)]
+        IEnumConflictClass ConflictClasses
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; }
+            get;
+        }
 
-        IVersion ReconcileVersion {[MethodImpl(MethodImplOptions.InternalCall)]
+        IVersion ReconcileVersion
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; }
+            get;
+        }
 
-        IVersion StartEditingVersion {[MethodImpl(MethodImplOptions.InternalCall)]
+        IVersion StartEditingVersion
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; }
+            get;
+        }
 
-        IVersion PreReconcileVersion {[MethodImpl(MethodImplOptions.InternalCall)]
+        IVersion PreReconcileVersion
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; }
+            get;
+        }
 
-        IVersion CommonAncestorVersion {[MethodImpl(MethodImplOptions.InternalCall)]
+        IVersion CommonAncestorVersion
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; }
+            get;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         bool Reconcile([In, MarshalAs(UnmanagedType.BStr)] string VersionName);
@@ -6616,29 +7788,47 @@ namespace miraVan
     [ComImport, Guid("28712CE9-02F5-3DB6-AA1B-1AD6B9723424"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IVersionEdit3
     {
-        IEnumBSTR ModifiedClasses {[MethodImpl(MethodImplOptions.InternalCall)]
+        IEnumBSTR ModifiedClasses
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; }
+            get;
+        }
 
-        IEnumConflictClass ConflictClasses {[MethodImpl(MethodImplOptions.InternalCall)]
+        IEnumConflictClass ConflictClasses
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; }
+            get;
+        }
 
-        IVersion ReconcileVersion {[MethodImpl(MethodImplOptions.InternalCall)]
+        IVersion ReconcileVersion
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; }
+            get;
+        }
 
-        IVersion StartEditingVersion {[MethodImpl(MethodImplOptions.InternalCall)]
+        IVersion StartEditingVersion
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; }
+            get;
+        }
 
-        IVersion PreReconcileVersion {[MethodImpl(MethodImplOptions.InternalCall)]
+        IVersion PreReconcileVersion
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; }
+            get;
+        }
 
-        IVersion CommonAncestorVersion {[MethodImpl(MethodImplOptions.InternalCall)]
+        IVersion CommonAncestorVersion
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            get; }
+            get;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         bool Reconcile([In, MarshalAs(UnmanagedType.BStr)] string VersionName);
@@ -6753,10 +7943,16 @@ namespace miraVan
         [return: MarshalAs(UnmanagedType.Interface)]
         IPropertySet ReadConnectionPropertiesFromFile([MarshalAs(UnmanagedType.BStr), In()] string FileName);
 
-        string this[[In()] bool plural] {[return: MarshalAs(UnmanagedType.BStr)]
-            get; }
+        string this[[In()] bool plural]
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
 
-        esriWorkspaceType WorkspaceType { get; }
+        esriWorkspaceType WorkspaceType
+        {
+            get;
+        }
 
         bool Copy([MarshalAs(UnmanagedType.Interface), In()] IWorkspaceName WorkspaceName, [MarshalAs(UnmanagedType.BStr), In()] string destinationFolder, [MarshalAs(UnmanagedType.Interface)] out IWorkspaceName workspaceNameCopy);
 
@@ -6776,40 +7972,65 @@ namespace miraVan
     [ComImport, Guid("4FE7EFBC-16CD-3BC4-8A48-25BD0A6D0DE6"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IWorkspaceName2
     {
-        string PathName {[return: MarshalAs(UnmanagedType.BStr)]
+        string PathName
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            get; [param: In, MarshalAs(UnmanagedType.BStr)]
+            get;
+            [param: In, MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            set; }
+            set;
+        }
 
-        string WorkspaceFactoryProgID {[return: MarshalAs(UnmanagedType.BStr)]
+        string WorkspaceFactoryProgID
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            get; [param: In, MarshalAs(UnmanagedType.BStr)]
+            get;
+            [param: In, MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            set; }
+            set;
+        }
 
-        string BrowseName {[return: MarshalAs(UnmanagedType.BStr)]
+        string BrowseName
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            get; [param: In, MarshalAs(UnmanagedType.BStr)]
+            get;
+            [param: In, MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            set; }
+            set;
+        }
 
-        IWorkspaceFactory WorkspaceFactory {[return: MarshalAs(UnmanagedType.Interface)]
+        IWorkspaceFactory WorkspaceFactory
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+            get;
+        }
 
-        IPropertySet ConnectionProperties {[return: MarshalAs(UnmanagedType.Interface)]
+        IPropertySet ConnectionProperties
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            get; [param: In, MarshalAs(UnmanagedType.Interface)]
+            get;
+            [param: In, MarshalAs(UnmanagedType.Interface)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            set; }
+            set;
+        }
 
-        esriWorkspaceType Type {[MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
-
-        string Category {[return: MarshalAs(UnmanagedType.BStr)]
+        esriWorkspaceType Type
+        {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            get; }
+            get;
+        }
+
+        string Category
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
     }
 
     [ComImport, Guid("62D693FC-CD8C-364F-8874-AA38D1599F39"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
@@ -6870,11 +8091,17 @@ namespace miraVan
     [ComImport, Guid("99CCE419-DDDE-3A61-8617-9DEC6EACAE1E"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IZ
     {
-        double ZMin {[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            get; }
+        double ZMin
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+        }
 
-        double ZMax {[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            get; }
+        double ZMax
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         void MultiplyZs(double factor);

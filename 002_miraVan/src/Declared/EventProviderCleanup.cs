@@ -1,6 +1,8 @@
 // The part of each event provider that its Dispose calls and the first commit's files don't hold:
 // it unadvises the sinks still advised and releases the connection point, as the provider's own
-// remove_ methods do for the last handler.
+// remove_ methods do for the last handler. Dispose calls it as Finalize() in some providers, which
+// C# allows for a method of that name only (warning CS0465, expected here).
+#pragma warning disable CS0465
 
 namespace miraVan
 {
