@@ -136,7 +136,7 @@ namespace Excel
                 text.Append('[').Append(sheet.Name).Append(']').Append('\n');
                 sheet.WriteRows(text);
             }
-            File.WriteAllText(LocalPath(fileName), text.ToString(), Encoding.UTF8);
+            File.WriteAllText(LocalPath(fileName), text.ToString(), new UTF8Encoding(false));
             Name = FileNameOf(fileName);
         }
 
