@@ -1,0 +1,179 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using Application = ESRI.ArcObjects.Core.Application;
+using ESRI.ArcObjects.Core;
+using ESRI.ArcObjects.Samples.CatIDs;
+using Microsoft.Win32;
+using Xunit;
+
+namespace ApUtilsNet.Tests
+{
+    /// <summary>The toolbar and its three commands, run on the sample document as the host runs them.</summary>
+    public class CommandTests
+    {
+        const string ToolBarKey = @"HKEY_CLASSES_ROOT\CLSID\{17EC5BA0-3FBE-4713-ADA8-4E31844590FF}";
+        const string PremierToolbars = @"Software\ESRI\ArcCatalog\Settings\PremierToolbars";
+
+        static List<ItemDef> Items(int count, System.Action<int, IItemDef> getItemInfo)
+        {
+            List<ItemDef> items = new List<ItemDef>();
+            for (int pos = 0; pos < count; pos++)
+            {
+                ItemDef item = new ItemDef();
+                getItemInfo(pos, item);
+                items.Add(item);
+            }
+            return items;
+        }
+
+        [Fact]
+        public void ToolBarHoldsTheMenuWithItsThreeCommandsAndASeparator()
+        {
+            IToolBarDef bar = new ApNToolBar();
+            Assert.Equal("ApUtilsNet", bar.Caption);
+            Assert.Equal("ApUtilsNet", bar.Name);
+            List<ItemDef> barItems = Items(bar.ItemCount, bar.GetItemInfo);
+            Assert.Equal(new[] { "ApUtilsNet.ApNMenu" }, barItems.Select(i => i.ID));
+
+            IMenuDef menu = (IMenuDef)System.Activator.CreateInstance(typeof(ApNToolBar).Assembly.GetType(barItems[0].ID));
+            Assert.Equal("Additional Utilities", menu.Caption);
+            Assert.Equal("ApUtilsNet_Menu", menu.Name);
+            List<ItemDef> items = Items(menu.ItemCount, menu.GetItemInfo);
+            Assert.Equal(new[] { "ApUtilsNet.ApNFunctionConfig", "ApUtilsNet.ApNExportToExcel", "ArcMapExportXMLGUI.clsArcMapExchange", "ApUtilsNet.ApNResetTargets" }, items.Select(i => i.ID));
+            Assert.Equal(new[] { false, false, false, true }, items.Select(i => i.Group));
+            Assert.Equal(new[] { "Configure Function Parameters", "Export To Excel", "Reset Target Locations" },
+                items.Select(i => typeof(ApNToolBar).Assembly.GetType(i.ID)).Where(t => t != null).Select(t => ((ICommand)System.Activator.CreateInstance(t)).Caption));
+        }
+
+        [Fact]
+        public void RegAndUnregWriteAndRemoveTheCategoryAndPremierToolbarKeys()
+        {
+            string category = @"CLSID\{17EC5BA0-3FBE-4713-ADA8-4E31844590FF}\Implemented Categories\" + MxCommandBar.CATID;
+            string premier = PremierToolbars + @"\{17EC5BA0-3FBE-4713-ADA8-4E31844590FF}";
+            Registry.CurrentUser.CreateSubKey(PremierToolbars).Close();
+            try
+            {
+                ApNToolBar.Reg(ToolBarKey);
+                Assert.NotNull(Registry.ClassesRoot.OpenSubKey(category));
+                Assert.NotNull(Registry.CurrentUser.OpenSubKey(premier));
+
+                ApNToolBar.Unreg(ToolBarKey);
+                Assert.Null(Registry.ClassesRoot.OpenSubKey(category));
+                Assert.Null(Registry.CurrentUser.OpenSubKey(premier));
+            }
+            finally
+            {
+                Registry.CurrentUser.DeleteSubKeyTree(PremierToolbars, false);
+            }
+            // Without the catalog's settings key only the category is written.
+            ApNToolBar.Reg(ToolBarKey);
+            Assert.NotNull(Registry.ClassesRoot.OpenSubKey(category));
+            Assert.Null(Registry.CurrentUser.OpenSubKey(premier));
+            ApNToolBar.Unreg(ToolBarKey);
+            Assert.Null(Registry.ClassesRoot.OpenSubKey(category));
+        }
+
+        [Fact]
+        public void ConfigureFunctionParametersCopiesThePresetIntoTheTargetsFocusMap()
+        {
+            Application app = TestHost.OpenSample();
+            ApNFunctionConfig command = new ApNFunctionConfig();
+            command.OnCreate(app);
+            string[] lists = null;
+            List<string> seen = TestHost.Answering(command.OnClick,
+                form =>
+                {
+                    lists = form.Controls.OfType<ComboBox>().Select(c => c.Text + "|" + string.Join(",", c.Items.Cast<string>())).ToArray();
+                    TestHost.Click("OK")(form);
+                },
+                TestHost.Click("Yes"));
+
+            Assert.Equal(2, seen.Count);
+            Assert.StartsWith("Function Configurations", seen[0]);
+            Assert.Equal(new[] { "ExportToExcel|ExportToExcel", "Sample Layers|Wells Only,Sample Layers" }, lists);
+            Assert.Equal(3, TestHost.Count("DFHARBB-Application/ProgParams/Layers/ApConfigs/ApFunction[@ElementName='ExportToExcel']/ApLayers/ApLayer"));
+            Assert.Equal(0, TestHost.Count("DFHARBB-Application/ProgParams/ApConfigs/ApFunction"));
+        }
+
+        [Fact]
+        public void ExportToExcelWritesTheConfiguredLayersAndTable()
+        {
+            Application app = TestHost.OpenSample();
+            ApNExportToExcel command = new ApNExportToExcel();
+            command.OnCreate(app);
+            string msg = "";
+            TestHost.Answering(() => ApNFunctions.CopyConfigNodes(ApConfig.apProgMgr, "HydroConfig", "ExportToExcel", "Sample Layers", "DFHARBB-Application", 2, ref msg), TestHost.Click("Yes"));
+
+            List<string> seen = null;
+            List<string> cells = TestHost.ExcelCells(() => seen = TestHost.Answering(command.OnClick));
+
+            Assert.Empty(seen);
+            // Wells: its two selected features, FLDINDEX columns under a header row, FORMAT, RECCNT at ROW and COL.
+            Assert.Equal(new[] { "Sheet1!R1C1 = Well", "Sheet1!R1C2 = Depth", "Sheet1!R2C1 = Well A", "Sheet1!R2C2 = 12.50", "Sheet1!R1C4 = 2",
+                "Sheet1!R3C1 = Well C", "Sheet1!R3C2 = 7.75", "Sheet1!R1C4 = 2" }, cells.Take(8));
+            // Basins: every field but the blob and the geometry, as rows (FLDASROW=1), its whole class.
+            Assert.Equal(new[] { "Sheet1!R1C1 = OBJECTID", "Sheet1!R2C1 = NAME", "Sheet1!R3C1 = AREA", "Sheet1!R1C2 = 1", "Sheet1!R2C2 = Upper Basin",
+                "Sheet1!R3C2 = 1520.5" }, cells.Skip(8).Take(6));
+            Assert.Contains("Sheet1!R2C4 = Lower Basin", cells);
+            Assert.DoesNotContain(cells, c => c.Contains("jpg") || c.Contains("PHOTO") || c.Contains("Shape") || c.Contains("Well B"));
+            // Gauges: no header (EXPORTFIELDNAME=0), rows from RECINDEX=3, the workspace and dataset name, saved from the template.
+            string dir = Path.GetDirectoryName(app.Templates.get_Item(app.Templates.Count - 1));
+            string saved = Directory.GetFiles(Path.Combine(dir, "xlsFiles")).Single();
+            Assert.Matches(@"ExportTemplate\d{8}_\d{6}\.xls$", saved);
+            List<string> gauges = cells.Where(c => c.StartsWith("Export!")).ToList();
+            Assert.Equal(new[] { "Export!R3C1 = G-101", "Export!R3C2 = 3.4", "Export!R1C1 = " + dir, "Export!R1C2 = gauges" }, gauges.Take(4));
+            Assert.Matches(@"^Export!R2C1 = .*xlsFiles.ExportTemplate\d{8}_\d{6}\.xls$", gauges[4]);
+            Assert.Contains("Export!R5C1 = G-103", gauges);
+            Assert.Equal(15, gauges.Count);
+        }
+
+        [Fact]
+        public void ExportToExcelFallsBackToADefaultLayerWhenNoConfigurationNodeIsFound()
+        {
+            Application app = TestHost.OpenSample();
+            ApNExportToExcel command = new ApNExportToExcel();
+            command.OnCreate(app);
+            ApConfig.configNodeName = "SurveyConfig";
+            // The first click finds no ExportToExcel node anywhere and only keeps the configuration's name.
+            Assert.Empty(TestHost.ExcelCells(() => TestHost.Answering(command.OnClick)));
+
+            List<string> cells = TestHost.ExcelCells(() => TestHost.Answering(command.OnClick, TestHost.Choose("Gauges")));
+
+            Assert.Equal(new[] { "Sheet1!R1C1 = OBJECTID", "Sheet1!R2C1 = GAUGE", "Sheet1!R3C1 = FLOW", "Sheet1!R1C2 = 1", "Sheet1!R2C2 = G-101" }, cells.Take(5));
+            Assert.Contains("Sheet1!R3C4 = 0.95", cells);
+        }
+
+        [Fact]
+        public void ResetTargetLocationsResetsOneApplicationOrAll()
+        {
+            Application app = TestHost.OpenSample();
+            ApNResetTargets command = new ApNResetTargets();
+            command.OnCreate(app);
+            List<string> seen = TestHost.Answering(command.OnClick, TestHost.Choose("DFHARBB-Application"), TestHost.Click("OK"));
+
+            Assert.Equal(2, seen.Count);
+            Assert.StartsWith("Reset Target Locations", seen[1]);
+            foreach (string location in new[] { "VectorLocation", "RasterLocation", "TimeSeriesLocation" })
+            {
+                Assert.Equal(@"C:\ApData\DFHARBB\Target", TestHost.Text("DFHARBB-Application/ProgParams/" + location));
+                Assert.Equal(@"C:\ApData\DFHARBB\Target", TestHost.Text("DFHARBB-Application/ProgParams/Layers/" + location));
+            }
+            Assert.Equal(@"C:\ApData\Hydro\Vector", TestHost.Text("HydroConfig/ProgParams/VectorLocation"));
+
+            // The next prompt preselects the last choice; All Applications resets every one.
+            object preselected = null;
+            TestHost.Answering(command.OnClick, form =>
+            {
+                preselected = form.Controls.OfType<ListBox>().Concat(form.Controls.Cast<Control>().SelectMany(c => c.Controls.OfType<ListBox>())).First().SelectedItem;
+                TestHost.Choose("All Applications")(form);
+            }, TestHost.Click("OK"));
+            Assert.Equal("DFHARBB-Application", preselected);
+            Assert.Equal(@"C:\ApData\Hydro\Target", TestHost.Text("HydroConfig/ProgParams/RasterLocation"));
+            Assert.Equal(@"C:\ApData\Hydro\Target", TestHost.Text("HydroConfig/ProgParams/Layers/TimeSeriesLocation"));
+            Assert.Equal(@"C:\ApData\Survey\Target", TestHost.Text("SurveyConfig/ProgParams/Layers/VectorLocation"));
+        }
+    }
+}
