@@ -86,7 +86,7 @@ namespace ApUtilsNet.Tests
             List<string> seen = TestHost.Answering(command.OnClick,
                 form =>
                 {
-                    lists = form.Controls.OfType<ComboBox>().Select(c => c.Text + "|" + string.Join(",", c.Items.Cast<string>())).ToArray();
+                    lists = TestHost.All(form).OfType<ComboBox>().Select(c => c.Text + "|" + string.Join(",", c.Items.Cast<string>())).ToArray();
                     TestHost.Click("OK")(form);
                 },
                 TestHost.Click("Yes"));
@@ -167,7 +167,7 @@ namespace ApUtilsNet.Tests
             object preselected = null;
             TestHost.Answering(command.OnClick, form =>
             {
-                preselected = form.Controls.OfType<ListBox>().Concat(form.Controls.Cast<Control>().SelectMany(c => c.Controls.OfType<ListBox>())).First().SelectedItem;
+                preselected = TestHost.ListBox(form).SelectedItem;
                 TestHost.Choose("All Applications")(form);
             }, TestHost.Click("OK"));
             Assert.Equal("DFHARBB-Application", preselected);

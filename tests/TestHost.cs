@@ -66,10 +66,15 @@ namespace ApUtilsNet.Tests
         {
             return form =>
             {
-                ListBox list = All(form).OfType<ListBox>().First();
+                ListBox list = ListBox(form);
                 list.SelectedIndex = list.Items.IndexOf(item);
                 Click("OK")(form);
             };
+        }
+
+        public static ListBox ListBox(Form form)
+        {
+            return All(form).OfType<ListBox>().First();
         }
 
         static IEnumerable<Button> Buttons(Form form)
@@ -77,7 +82,7 @@ namespace ApUtilsNet.Tests
             return All(form).OfType<Button>();
         }
 
-        static IEnumerable<Control> All(Control parent)
+        public static IEnumerable<Control> All(Control parent)
         {
             foreach (Control c in parent.Controls)
             {
