@@ -140,6 +140,8 @@ namespace ApUtilsNet.Tests
             // The first click finds no ExportToExcel node anywhere and only keeps the configuration's name.
             Assert.Empty(TestHost.ExcelCells(() => TestHost.Answering(command.OnClick)));
 
+            // The default layer is in no map: the user picks one, and nothing is exported when he cancels.
+            Assert.Empty(TestHost.ExcelCells(() => TestHost.Answering(command.OnClick, TestHost.Click("Cancel"))));
             List<string> cells = TestHost.ExcelCells(() => TestHost.Answering(command.OnClick, TestHost.Choose("Gauges")));
 
             Assert.Equal(new[] { "Sheet1!R1C1 = OBJECTID", "Sheet1!R2C1 = GAUGE", "Sheet1!R3C1 = FLOW", "Sheet1!R1C2 = 1", "Sheet1!R2C2 = G-101" }, cells.Take(5));
@@ -174,6 +176,74 @@ namespace ApUtilsNet.Tests
             Assert.Equal(@"C:\ApData\Hydro\Target", TestHost.Text("HydroConfig/ProgParams/RasterLocation"));
             Assert.Equal(@"C:\ApData\Hydro\Target", TestHost.Text("HydroConfig/ProgParams/Layers/TimeSeriesLocation"));
             Assert.Equal(@"C:\ApData\Survey\Target", TestHost.Text("SurveyConfig/ProgParams/Layers/VectorLocation"));
+        }
+    
+
+        [Fact]
+        public void CopyConfigNodesReplacesTheEntryOfTheSameElementNameAtBothLevels()
+        {
+            new ApNConfig(TestHost.OpenSample());
+            string msg = "";
+            TestHost.Answering(() => ApNFunctions.CopyConfigNodes(ApConfig.apProgMgr, "HydroConfig", "ExportToExcel", "Wells Only", "DFHARBB-Application", 3, ref msg), TestHost.Click("Yes"));
+            TestHost.Answering(() => ApNFunctions.CopyConfigNodes(ApConfig.apProgMgr, "HydroConfig", "ExportToExcel", "Sample Layers", "DFHARBB-Application", 3, ref msg), TestHost.Click("Yes"));
+
+            foreach (string level in new[] { "DFHARBB-Application/ProgParams/ApConfigs", "DFHARBB-Application/ProgParams/Layers/ApConfigs" })
+            {
+                Assert.Equal(1, TestHost.Count(level + "/ApFunction"));
+                Assert.Equal(3, TestHost.Count(level + "/ApFunction/ApLayers/ApLayer"));
+            }
+            Assert.StartsWith("1. ExportToExcel\r\nTo under ", msg);
+            Assert.Equal(1, TestHost.Count("HydroConfig/ProgParams/ApFunctionConfigs[@ActiveNode='ExportToExcel']/ApFunctionConfig/ApFunctionDatasets[@ActiveNode='Sample Layers']"));
+        }
+
+        [Fact]
+        public void CopyConfigNodesCopiesNothingWhenDeclinedOrWhenThePresetIsMissing()
+        {
+            new ApNConfig(TestHost.OpenSample());
+            string msg = "";
+            List<string> seen = TestHost.Answering(() => ApNFunctions.CopyConfigNodes(ApConfig.apProgMgr, "HydroConfig", "ExportToExcel", "Wells Only", "DFHARBB-Application", 3, ref msg), TestHost.Click("No"));
+            Assert.Single(seen);
+            seen = TestHost.Answering(() => ApNFunctions.CopyConfigNodes(ApConfig.apProgMgr, "HydroConfig", "ExportToExcel", "No Such Preset", "DFHARBB-Application", 3, ref msg));
+            Assert.Empty(seen);
+            Assert.Equal("", msg);
+            Assert.Equal(0, TestHost.Count("DFHARBB-Application/ProgParams//ApFunction"));
+        }
+
+        [Fact]
+        public void ExportFallsBackToANewWorkbookWhenTheTemplateOrItsSheetIsMissing()
+        {
+            Application app = TestHost.OpenSample();
+            new ApNConfig(app);
+            ITable gauges = ((IStandaloneTableCollection)((IMxDocument)app.Document).FocusMap).get_StandaloneTable(0).Table;
+            foreach (string[] template in new[] { new[] { "Missing.xls", "Export" }, new[] { "ExportTemplate.xls", "NoSuchSheet" } })
+            {
+                System.Collections.Hashtable htParams = new System.Collections.Hashtable
+                {
+                    { "EXCELFILELOCATION", template[0] }, { "EXCELWORKSHEET", template[1] }, { "RECINDEX", "1" }, { "EXPORTFIELDNAME", "0" }, { "CODE2RUN", "FormatSheet" }
+                };
+                List<string> seen = null;
+                List<string> cells = TestHost.ExcelCells(() => seen = TestHost.Answering(() => ApNFunctions.ExportTable2Excel(gauges, htParams), TestHost.Click("OK")));
+
+                Assert.Single(seen);
+                Assert.Equal(new[] { "Sheet1!R1C1 = 1", "Sheet1!R2C1 = G-101", "Sheet1!R3C1 = 3.4", "Sheet1!R1C2 = 2" }, cells.Take(4));
+                Assert.Equal(9, cells.Count(c => c.StartsWith("Sheet1!")));
+                Assert.Contains("FormatSheet", cells.Last());
+            }
+        }
+
+        [Fact]
+        public void ResetTargetLocationsAsksOnlyAboveTwoApplicationsAndResetsNothingOnCancel()
+        {
+            Application app = TestHost.OpenSample();
+            ApNResetTargets command = new ApNResetTargets();
+            command.OnCreate(app);
+            Assert.Single(TestHost.Answering(command.OnClick, TestHost.Click("Cancel")));
+            Assert.Equal(@"C:\ApData\Hydro\Vector", TestHost.Text("HydroConfig/ProgParams/VectorLocation"));
+
+            MSXML2.IXMLDOMNode survey = TestHost.Node("SurveyConfig");
+            survey.parentNode.removeChild(survey);
+            Assert.Empty(TestHost.Answering(command.OnClick));
+            Assert.Equal(@"C:\ApData\Hydro\Vector", TestHost.Text("HydroConfig/ProgParams/VectorLocation"));
         }
     }
 }
