@@ -14,15 +14,11 @@ namespace Excel
     [ProgId("Excel.Application")]
     public class Application
     {
-        // The application made last; CreateObject is the only way one is made.
-        public static Application Last;
-
         private readonly Workbooks m_workbooks;
 
         public Application()
         {
             m_workbooks = new Workbooks(this);
-            Last = this;
         }
 
         public bool Visible { get; set; }
@@ -42,23 +38,11 @@ namespace Excel
     public class Workbooks
     {
         private readonly Application m_app;
-        private readonly List<Workbook> m_books = new List<Workbook>();
         private int m_newCount;
 
         internal Workbooks(Application app)
         {
             m_app = app;
-        }
-
-        public int Count
-        {
-            get { return m_books.Count; }
-        }
-
-        // 1-based, as in Excel.
-        public Workbook this[int index]
-        {
-            get { return m_books[index - 1]; }
         }
 
         // A new workbook has one sheet, "Sheet1".
@@ -67,7 +51,6 @@ namespace Excel
             m_newCount++;
             Workbook book = new Workbook(m_app, "Book" + m_newCount);
             book.AddSheet("Sheet1");
-            m_books.Add(book);
             return book;
         }
 
@@ -98,7 +81,6 @@ namespace Excel
                         sheet.SetCell(row, col, cells[col - 1]);
                 }
             }
-            m_books.Add(book);
             return book;
         }
     }
