@@ -68,8 +68,9 @@ public class ApConfig
         XmlNode appList = apProgMgr.pXMLMgr.GetNodeByName(ref sPath, ref xmlDoc);
         if (appList != null)
         {
-            for (int i = 0; i < appList.childNodes.length; i++)
-                names.Add(appList.childNodes.get_item(i).nodeName);
+            MSXML2.IXMLDOMNodeList apps = appList.childNodes;
+            for (int i = 0; i < apps.length; i++)
+                names.Add(apps.get_item(i).nodeName);
         }
         return names;
     }
