@@ -184,16 +184,16 @@ namespace ApUtilsNet.Tests
         {
             new ApNConfig(TestHost.OpenSample());
             string msg = "";
-            TestHost.Answering(() => ApNFunctions.CopyConfigNodes(ApConfig.apProgMgr, "HydroConfig", "ExportToExcel", "Wells Only", "DFHARBB-Application", 3, ref msg), TestHost.Click("Yes"));
             TestHost.Answering(() => ApNFunctions.CopyConfigNodes(ApConfig.apProgMgr, "HydroConfig", "ExportToExcel", "Sample Layers", "DFHARBB-Application", 3, ref msg), TestHost.Click("Yes"));
+            TestHost.Answering(() => ApNFunctions.CopyConfigNodes(ApConfig.apProgMgr, "HydroConfig", "ExportToExcel", "Wells Only", "DFHARBB-Application", 3, ref msg), TestHost.Click("Yes"));
 
             foreach (string level in new[] { "DFHARBB-Application/ProgParams/ApConfigs", "DFHARBB-Application/ProgParams/Layers/ApConfigs" })
             {
                 Assert.Equal(1, TestHost.Count(level + "/ApFunction"));
-                Assert.Equal(3, TestHost.Count(level + "/ApFunction/ApLayers/ApLayer"));
+                Assert.Equal(1, TestHost.Count(level + "/ApFunction/ApLayers/ApLayer"));
             }
             Assert.StartsWith("1. ExportToExcel\r\nTo under ", msg);
-            Assert.Equal(1, TestHost.Count("HydroConfig/ProgParams/ApFunctionConfigs[@ActiveNode='ExportToExcel']/ApFunctionConfig/ApFunctionDatasets[@ActiveNode='Sample Layers']"));
+            Assert.Equal(1, TestHost.Count("HydroConfig/ProgParams/ApFunctionConfigs[@ActiveNode='ExportToExcel']/ApFunctionConfig/ApFunctionDatasets[@ActiveNode='Wells Only']"));
         }
 
         [Fact]
