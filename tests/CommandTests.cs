@@ -37,6 +37,7 @@ namespace ApUtilsNet.Tests
             Assert.Equal("ApUtilsNet", bar.Name);
             List<ItemDef> barItems = Items(bar.ItemCount, bar.GetItemInfo);
             Assert.Equal(new[] { "ApUtilsNet.ApNMenu" }, barItems.Select(i => i.ID));
+            Assert.Equal(new[] { false }, barItems.Select(i => i.Group));
 
             IMenuDef menu = (IMenuDef)System.Activator.CreateInstance(typeof(ApNToolBar).Assembly.GetType(barItems[0].ID));
             Assert.Equal("Additional Utilities", menu.Caption);
@@ -107,6 +108,8 @@ namespace ApUtilsNet.Tests
             string msg = "";
             TestHost.Answering(() => ApNFunctions.CopyConfigNodes(ApConfig.apProgMgr, "HydroConfig", "ExportToExcel", "Sample Layers", "DFHARBB-Application", 2, ref msg), TestHost.Click("Yes"));
 
+            List<string> progress = new List<string>();
+            ((ESRI.ArcObjects.Core.StatusBar)app.StatusBar).MessageSet += (sender, message) => progress.Add(message);
             List<string> seen = null;
             List<string> cells = TestHost.ExcelCells(() => seen = TestHost.Answering(command.OnClick));
 
@@ -128,6 +131,12 @@ namespace ApUtilsNet.Tests
             Assert.Matches(@"^Export!R2C1 = .*xlsFiles.ExportTemplate\d{8}_\d{6}\.xls$", gauges[4]);
             Assert.Contains("Export!R5C1 = G-103", gauges);
             Assert.Equal(15, gauges.Count);
+            // The progress counts the two selected wells, every basin and every gauge.
+            Assert.Equal(new[] { "1 of 2", "2 of 2", "1 of 3", "2 of 3", "3 of 3", "1 of 3", "2 of 3", "3 of 3" }, progress.Select(m => Regex.Match(m, @"\d+ of \d+").Value));
+
+            // A second click reads the configuration node kept from the first.
+            List<string> again = TestHost.ExcelCells(() => TestHost.Answering(command.OnClick));
+            Assert.Equal(cells.Take(20), again.Take(20));
         }
 
         [Fact]
@@ -136,6 +145,11 @@ namespace ApUtilsNet.Tests
             Application app = TestHost.OpenSample();
             ApNExportToExcel command = new ApNExportToExcel();
             command.OnCreate(app);
+            // HydroConfig's TARGETCONFIG has no ExportToExcel node: HydroConfig's own is copied there and used.
+            ApNExportToExcel hydro = new ApNExportToExcel();
+            hydro.OnCreate(app);
+            Assert.Equal(new[] { "Sheet1!R1C1 = Well", "Sheet1!R1C2 = Depth", "Sheet1!R2C1 = Well A" }, TestHost.ExcelCells(() => TestHost.Answering(hydro.OnClick)).Take(3));
+            Assert.Equal(1, TestHost.Count("DFHARBB-Application/ProgParams/ApConfigs/ApFunction[@ElementName='ExportToExcel']"));
             ApConfig.configNodeName = "SurveyConfig";
             // The first click finds no ExportToExcel node anywhere and only keeps the configuration's name.
             Assert.Empty(TestHost.ExcelCells(() => TestHost.Answering(command.OnClick)));
@@ -155,6 +169,8 @@ namespace ApUtilsNet.Tests
             ApNResetTargets command = new ApNResetTargets();
             command.OnCreate(app);
             List<string> seen = TestHost.Answering(command.OnClick, TestHost.Choose("DFHARBB-Application"), TestHost.Click("OK"));
+            // The configuration is loaded once: a command the host creates later keeps the reset.
+            new ApNFunctionConfig().OnCreate(app);
 
             Assert.Equal(2, seen.Count);
             Assert.StartsWith("Reset Target Locations", seen[1]);
@@ -165,7 +181,8 @@ namespace ApUtilsNet.Tests
             }
             Assert.Equal(@"C:\ApData\Hydro\Vector", TestHost.Text("HydroConfig/ProgParams/VectorLocation"));
 
-            // The next prompt preselects the last choice; All Applications resets every one.
+            // The next prompt preselects the last choice, also after a cancelled prompt; All Applications resets every one.
+            TestHost.Answering(command.OnClick, TestHost.Click("Cancel"));
             object preselected = null;
             TestHost.Answering(command.OnClick, form =>
             {
@@ -176,6 +193,9 @@ namespace ApUtilsNet.Tests
             Assert.Equal(@"C:\ApData\Hydro\Target", TestHost.Text("HydroConfig/ProgParams/RasterLocation"));
             Assert.Equal(@"C:\ApData\Hydro\Target", TestHost.Text("HydroConfig/ProgParams/Layers/TimeSeriesLocation"));
             Assert.Equal(@"C:\ApData\Survey\Target", TestHost.Text("SurveyConfig/ProgParams/Layers/VectorLocation"));
+            foreach (string target in new[] { "HydroConfig/ProgParams/", "SurveyConfig/ProgParams/", "HydroConfig/ProgParams/Layers/", "SurveyConfig/ProgParams/Layers/" })
+                foreach (string location in new[] { "VectorLocation", "RasterLocation", "TimeSeriesLocation" })
+                    Assert.EndsWith(@"\Target", TestHost.Text(target + location));
         }
     
 
@@ -185,14 +205,20 @@ namespace ApUtilsNet.Tests
             new ApNConfig(TestHost.OpenSample());
             string msg = "";
             TestHost.Answering(() => ApNFunctions.CopyConfigNodes(ApConfig.apProgMgr, "HydroConfig", "ExportToExcel", "Sample Layers", "DFHARBB-Application", 3, ref msg), TestHost.Click("Yes"));
-            TestHost.Answering(() => ApNFunctions.CopyConfigNodes(ApConfig.apProgMgr, "HydroConfig", "ExportToExcel", "Wells Only", "DFHARBB-Application", 3, ref msg), TestHost.Click("Yes"));
+            // An entry is found by its ElementName, else by its Name, at either level.
+            foreach (string[] renamed in new[] { new[] { "Name", "ElementName" }, new[] { "ElementName", "Name" } })
+            {
+                ApNConfig.setAttribute(TestHost.Node("DFHARBB-Application/ProgParams/ApConfigs/ApFunction"), renamed[0], "Renamed");
+                ApNConfig.setAttribute(TestHost.Node("DFHARBB-Application/ProgParams/Layers/ApConfigs/ApFunction"), renamed[1], "Renamed");
+                TestHost.Answering(() => ApNFunctions.CopyConfigNodes(ApConfig.apProgMgr, "HydroConfig", "ExportToExcel", "Wells Only", "DFHARBB-Application", 3, ref msg), TestHost.Click("Yes"));
+            }
 
             foreach (string level in new[] { "DFHARBB-Application/ProgParams/ApConfigs", "DFHARBB-Application/ProgParams/Layers/ApConfigs" })
             {
                 Assert.Equal(1, TestHost.Count(level + "/ApFunction"));
                 Assert.Equal(1, TestHost.Count(level + "/ApFunction/ApLayers/ApLayer"));
             }
-            Assert.StartsWith("1. ExportToExcel\r\nTo under ", msg);
+            Assert.Equal("1. ExportToExcel\r\nTo under /ApNConfig/AppList/DFHARBB-Application/ProgParams/ApConfigs\r\n/ApNConfig/AppList/DFHARBB-Application/ProgParams/Layers/ApConfigs", msg);
             Assert.Equal(1, TestHost.Count("HydroConfig/ProgParams/ApFunctionConfigs[@ActiveNode='ExportToExcel']/ApFunctionConfig/ApFunctionDatasets[@ActiveNode='Wells Only']"));
         }
 
@@ -229,6 +255,40 @@ namespace ApUtilsNet.Tests
                 Assert.Equal(9, cells.Count(c => c.StartsWith("Sheet1!")));
                 Assert.Contains("FormatSheet", cells.Last());
             }
+
+            // Found template: no RECINDEX (no header, first record in column 1), no DOSAVEAS (no copy saved).
+            System.Collections.Hashtable found = new System.Collections.Hashtable { { "EXCELFILELOCATION", "ExportTemplate.xls" }, { "EXCELWORKSHEET", "Export" } };
+            List<string> shown = TestHost.ExcelCells(() => Assert.Empty(TestHost.Answering(() => ApNFunctions.ExportTable2Excel(gauges, found))));
+            Assert.Equal("Export!R1C1 = 1", shown.First());
+            Assert.Empty(Directory.GetFiles(Path.Combine(Path.GetDirectoryName(app.Templates.get_Item(app.Templates.Count - 1)), "xlsFiles")));
+            // EXCELVISIBLE=0 keeps Excel hidden, so the stand-in shows no cell.
+            found["EXCELVISIBLE"] = "0";
+            Assert.Empty(TestHost.ExcelCells(() => ApNFunctions.ExportTable2Excel(gauges, found)));
+        }
+
+        [Fact]
+        public void ExportApLayers2ExcelFillsAFeatureLayersWorkspaceAndDatasetName()
+        {
+            Application app = TestHost.OpenSample();
+            new ApNConfig(app);
+            ApFramework.ApFields fields = new ApFramework.ApFields();
+            foreach (string[] f in new[] { new[] { "NAME", "FLDINDEX=1" }, new[] { "MDBPATH", "ROW=1;COL=3" }, new[] { "LAYERNAME", "ROW=1;COL=4" }, new[] { "NOTE", "ROW=1;COL=5" } })
+            {
+                ApFramework.ApField field = new ApFramework.ApField { Name = f[0], Alias = f[0], TagName = f[0], AdditionalParams = f[1], index = -1 };
+                string key = f[0];
+                fields.Add(ref field, ref key);
+            }
+            ApFramework.ApLayer basins = new ApFramework.ApLayer { TagName = "BASINS", AdditionalParams = "RECINDEX=1;EXPORTFIELDNAME=0;FLDASROW=0", Fields = fields, pLayer = ((IMxDocument)app.Document).FocusMap.get_Layer(1) };
+            ApFramework.ApLayers layers = new ApFramework.ApLayers();
+            string tag = basins.TagName;
+            layers.Add(ref basins, ref tag);
+
+            List<string> cells = TestHost.ExcelCells(() => ApNFunctions.ExportApLayers2Excel(layers));
+
+            // NOTE has neither a column nor a value, so its cell is left alone.
+            string dir = Path.GetDirectoryName(app.Templates.get_Item(app.Templates.Count - 1));
+            Assert.Equal(new[] { "Sheet1!R1C1 = Upper Basin", "Sheet1!R1C3 = " + dir, "Sheet1!R1C4 = basins" }, cells.Take(3));
+            Assert.Equal(9, cells.Count);
         }
 
         [Fact]

@@ -125,13 +125,19 @@ namespace ApUtilsNet.Tests
             ApFunctions.cboSetText(ref cbo, "  ");
             Assert.Equal(0, cbo.SelectedIndex);
             Assert.Equal(3, cbo.Items.Count);
+            // Spaces are trimmed and the first match wins.
+            cbo.Items.Add("ALPHA");
+            ApFunctions.cboSetText(ref cbo, " alpha ", false, true, true);
+            Assert.Equal(0, cbo.SelectedIndex);
+            Assert.Equal(4, cbo.Items.Count);
         }
 
         [Fact]
         public void PopulateComboFillsTheValuesAndTheirOids()
         {
             ComboBox cbo = new ComboBox();
-            Hashtable oids = new Hashtable();
+            cbo.Items.Add("stale");
+            Hashtable oids = new Hashtable { { "G-101", 99 } };
             ITable gauges = ((IStandaloneTableCollection)map).get_StandaloneTable(0).Table;
 
             ApFunctions.populateCombo(ref cbo, gauges, "GAUGE", null, "g-102", false, true, ref oids);
@@ -139,6 +145,10 @@ namespace ApUtilsNet.Tests
             Assert.Equal(new[] { "G-101", "G-102", "G-103" }, cbo.Items.Cast<string>());
             Assert.Equal("G-102", cbo.SelectedItem);
             Assert.Equal(3, oids["G-103"]);
+            Assert.Equal(99, oids["G-101"]);
+            // Without bAdd a value that isn't listed isn't added.
+            ApFunctions.populateCombo(ref cbo, gauges, "GAUGE", null, "g-999", false, true, ref oids);
+            Assert.Equal(3, cbo.Items.Count);
         }
 
         [Fact]
@@ -170,6 +180,7 @@ namespace ApUtilsNet.Tests
             string copy = Path.Combine(dir, "g.txt");
             File.WriteAllText(copy, "y");
 
+            Assert.False(ApFunctions.DeleteFile(Path.Combine(dir, "sub")));
             Assert.True(ApFunctions.DeleteFile(copy));
             Assert.False(File.Exists(copy));
             Assert.True(ApFunctions.DeleteFolder(dir));
@@ -197,6 +208,8 @@ namespace ApUtilsNet.Tests
             Assert.Equal(7, points.PointCount);
             // Within the search tolerance the last point already meets the start.
             Assert.Equal(7, ((IPointCollection)ApFunctions.removePoints(polygon, 400, 1)).PointCount);
+            // Passing nMaxPoints only logs; the trimming still goes on to the start.
+            Assert.Equal(5, ((IPointCollection)ApFunctions.removePoints(polygon, 1)).PointCount);
             // A polygon with no points is given back as it is.
             Polygon empty = new Polygon();
             Assert.Same(empty, ApFunctions.removePoints(empty));
@@ -215,11 +228,24 @@ namespace ApUtilsNet.Tests
 
             Assert.Equal(2, polygon.GeometryCount);
             Assert.All(Enumerable.Range(0, 2), i => Assert.Equal(40, ((IRing)polygon.get_Geometry(i)).Length, 6));
+
+            // Two rings are cleaned too, whether the longer one comes first or last.
+            foreach (bool longestFirst in new[] { true, false })
+            {
+                Polygon two = new Polygon();
+                two.AddGeometry(SquareRing(0, 0, longestFirst ? 10 : 1));
+                two.AddGeometry(SquareRing(20, 20, longestFirst ? 1 : 10));
+                ApFunctions.polygonCleanUp(two);
+                Assert.Equal(1, two.GeometryCount);
+                Assert.Equal(40, ((IRing)two.get_Geometry(0)).Length, 6);
+            }
         }
 
         [Fact]
         public void GetPolygonsAndExtractByPolygonTakeASingleRingAsItIs()
         {
+            string log = ApConfig.getAppPath() + "ApN.log";
+            long logLength = File.Exists(log) ? new FileInfo(log).Length : 0;
             Polygon polygon = Square(0, 0, 10);
             string index = null;
             Microsoft.VisualBasic.Collection parts = ApFunctions.getPolygons(polygon, ref index);
@@ -228,13 +254,12 @@ namespace ApUtilsNet.Tests
             Assert.Equal("0", index);
 
             // The extraction itself runs; only the release of the operators at its end needs COM.
-            string log = ApConfig.getAppPath() + "ApN.log";
-            long logLength = File.Exists(log) ? new FileInfo(log).Length : 0;
             Raster raster = new Raster(0, 10, 1, 10, 10);
             ArgumentException release = Assert.Throws<ArgumentException>(() => ApFunctions.extractByPolygon(raster, polygon));
             Assert.Contains("Com object", release.Message);
             string written = File.Exists(log) ? File.ReadAllText(log).Substring((int)logLength) : "";
             Assert.DoesNotContain("extractByPolygon", written);
+            Assert.DoesNotContain("getPolygons", written);
         }
 
         [Fact]
@@ -243,6 +268,9 @@ namespace ApUtilsNet.Tests
             double zFactor = 0;
             Raster raster = new Raster(0, 10, 1, 10, 10);
             Assert.True(ApFunctions.GetDatasetZFactor(raster, ref zFactor));
+            Assert.Equal(1, zFactor);
+            zFactor = 0;
+            Assert.True(ApFunctions.GetDatasetZFactor(null, ref zFactor));
             Assert.Equal(1, zFactor);
             raster.SpatialReference = new SpatialReference(new LinearUnit(0.3048));
             Assert.True(ApFunctions.GetDatasetZFactor(raster, ref zFactor));
