@@ -263,7 +263,7 @@ namespace ApUtilsNet.Tests
             Assert.Empty(Directory.GetFiles(Path.Combine(Path.GetDirectoryName(app.Templates.get_Item(app.Templates.Count - 1)), "xlsFiles")));
             // EXCELVISIBLE=0 keeps Excel hidden, so the stand-in shows no cell.
             found["EXCELVISIBLE"] = "0";
-            Assert.Empty(TestHost.ExcelCells(() => ApNFunctions.ExportTable2Excel(gauges, found)));
+            Assert.Empty(TestHost.ExcelCells(() => Assert.Empty(TestHost.Answering(() => ApNFunctions.ExportTable2Excel(gauges, found)))));
         }
 
         [Fact]
@@ -283,7 +283,7 @@ namespace ApUtilsNet.Tests
             string tag = basins.TagName;
             layers.Add(ref basins, ref tag);
 
-            List<string> cells = TestHost.ExcelCells(() => ApNFunctions.ExportApLayers2Excel(layers));
+            List<string> cells = TestHost.ExcelCells(() => Assert.Empty(TestHost.Answering(() => ApNFunctions.ExportApLayers2Excel(layers))));
 
             // NOTE has neither a column nor a value, so its cell is left alone.
             string dir = Path.GetDirectoryName(app.Templates.get_Item(app.Templates.Count - 1));
