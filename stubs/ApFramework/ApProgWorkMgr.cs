@@ -369,10 +369,12 @@ namespace ApFramework
         private static List<XmlElement> Scopes(XmlElement application, string sMapElement)
         {
             List<XmlElement> scopes = new List<XmlElement>();
-            if (!string.IsNullOrEmpty(sMapElement) && Scope(application, sMapElement, false) != null)
-                scopes.Add(Scope(application, sMapElement, false));
-            if (Scope(application, "", false) != null)
-                scopes.Add(Scope(application, "", false));
+            XmlElement mapScope = string.IsNullOrEmpty(sMapElement) ? null : Scope(application, sMapElement, false);
+            XmlElement appScope = Scope(application, "", false);
+            if (mapScope != null)
+                scopes.Add(mapScope);
+            if (appScope != null)
+                scopes.Add(appScope);
             return scopes;
         }
 

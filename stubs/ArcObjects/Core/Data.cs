@@ -290,10 +290,10 @@ namespace ESRI.ArcObjects.Core
 
         public int RowCount(IQueryFilter queryFilter)
         {
-            return new List<IRow>(Rows(queryFilter)).Count;
+            return Rows(queryFilter).Count;
         }
 
-        internal IEnumerable<IRow> Rows(IQueryFilter queryFilter)
+        internal List<IRow> Rows(IQueryFilter queryFilter)
         {
             if (queryFilter != null)
             {

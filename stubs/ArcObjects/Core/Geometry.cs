@@ -187,13 +187,7 @@ namespace ESRI.ArcObjects.Core
         /// <summary>A clockwise polygon of 72 vertices on the circle of that radius.</summary>
         public IGeometry Buffer(double distance)
         {
-            Polygon polygon = new Polygon();
-            foreach (Point p in Circle(distance))
-            {
-                polygon.AddPoint(p);
-            }
-            polygon.AddPoint(polygon.get_Point(0));
-            return polygon;
+            return Geometry.ClosedPolygon(Circle(distance));
         }
 
         /// <summary>This point when it lies on the other geometry, else an empty point.</summary>
@@ -254,8 +248,7 @@ namespace ESRI.ArcObjects.Core
                 double length = 0;
                 for (int i = 0; i < m_points.Count; i++)
                 {
-                    IPoint a = m_points[i], b = m_points[(i + 1) % m_points.Count];
-                    length += Math.Sqrt((b.X - a.X) * (b.X - a.X) + (b.Y - a.Y) * (b.Y - a.Y));
+                    length += Geometry.Distance(m_points[i], m_points[(i + 1) % m_points.Count]);
                 }
                 return length;
             }
@@ -394,13 +387,7 @@ namespace ESRI.ArcObjects.Core
                     points.AddRange(new Point(vertex.X, vertex.Y).Circle(distance));
                 }
             }
-            Polygon polygon = new Polygon();
-            foreach (Point p in Geometry.ClockwiseHull(points))
-            {
-                polygon.AddPoint(p);
-            }
-            polygon.AddPoint(polygon.get_Point(0));
-            return polygon;
+            return Geometry.ClosedPolygon(Geometry.ClockwiseHull(points));
         }
 
         /// <summary>The other point when it lies inside or on the polygon, else an empty point.</summary>
@@ -461,16 +448,32 @@ namespace ESRI.ArcObjects.Core
             return inside;
         }
 
+        public static double Distance(IPoint a, IPoint b)
+        {
+            return Math.Sqrt((b.X - a.X) * (b.X - a.X) + (b.Y - a.Y) * (b.Y - a.Y));
+        }
+
         private static bool OnSegment(IPoint p, IPoint a, IPoint b)
         {
             double cross = (b.X - a.X) * (p.Y - a.Y) - (b.Y - a.Y) * (p.X - a.X);
-            double length = Math.Sqrt((b.X - a.X) * (b.X - a.X) + (b.Y - a.Y) * (b.Y - a.Y));
-            if (Math.Abs(cross) > Tolerance * Math.Max(1, length))
+            if (Math.Abs(cross) > Tolerance * Math.Max(1, Distance(a, b)))
             {
                 return false;
             }
             return p.X >= Math.Min(a.X, b.X) - Tolerance && p.X <= Math.Max(a.X, b.X) + Tolerance
                 && p.Y >= Math.Min(a.Y, b.Y) - Tolerance && p.Y <= Math.Max(a.Y, b.Y) + Tolerance;
+        }
+
+        /// <summary>A polygon of one ring through the points, its first point repeated at the end.</summary>
+        public static Polygon ClosedPolygon(IEnumerable<Point> points)
+        {
+            Polygon polygon = new Polygon();
+            foreach (Point p in points)
+            {
+                polygon.AddPoint(p);
+            }
+            polygon.AddPoint(polygon.get_Point(0));
+            return polygon;
         }
 
         /// <summary>The convex hull of the points, clockwise (monotone chain).</summary>
