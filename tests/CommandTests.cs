@@ -151,11 +151,11 @@ namespace ApUtilsNet.Tests
             Assert.Equal(new[] { "Sheet1!R1C1 = Well", "Sheet1!R1C2 = Depth", "Sheet1!R2C1 = Well A" }, TestHost.ExcelCells(() => TestHost.Answering(hydro.OnClick)).Take(3));
             Assert.Equal(1, TestHost.Count("DFHARBB-Application/ProgParams/ApConfigs/ApFunction[@ElementName='ExportToExcel']"));
             ApConfig.configNodeName = "SurveyConfig";
-            // The first click finds no ExportToExcel node anywhere and only keeps the configuration's name.
-            Assert.Empty(TestHost.ExcelCells(() => TestHost.Answering(command.OnClick)));
-
-            // The default layer is in no map: the user picks one, and nothing is exported when he cancels.
-            Assert.Empty(TestHost.ExcelCells(() => TestHost.Answering(command.OnClick, TestHost.Click("Cancel"))));
+            // No ExportToExcel node anywhere: the default layer is used from the first click. It is in no map,
+            // so the user picks one, and nothing is exported when he cancels.
+            List<string> seen = null;
+            Assert.Empty(TestHost.ExcelCells(() => seen = TestHost.Answering(command.OnClick, TestHost.Click("Cancel"))));
+            Assert.Single(seen);
             List<string> cells = TestHost.ExcelCells(() => TestHost.Answering(command.OnClick, TestHost.Choose("Gauges")));
 
             Assert.Equal(new[] { "Sheet1!R1C1 = OBJECTID", "Sheet1!R2C1 = GAUGE", "Sheet1!R3C1 = FLOW", "Sheet1!R1C2 = 1", "Sheet1!R2C2 = G-101" }, cells.Take(5));

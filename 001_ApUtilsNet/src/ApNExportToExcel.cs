@@ -106,7 +106,7 @@ namespace ApUtilsNet
                 if (Strings.StrComp(m_ConfigNodeName, "") == 0)
                     m_ConfigNodeName = ApConfig.configNodeName;
                 cXmlNode = (XmlNode) pProgWorkMgr.GetFunctionNode(ref m_ConfigNodeName, "ExportToExcel", "");
-                if (cXmlNode == null)
+                if (cXmlNode == null && xmlN != null)
                 {
                     // When the target configuration has no ExportToExcel node, the node found
                     // under the active configuration is deep-copied into the target's
@@ -190,9 +190,10 @@ namespace ApUtilsNet
                 ApNFunctions.ExportApLayers2Excel(cApLayers, cFunctionParams);
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // Every exception is swallowed, so a failed click ends with no message.
+                // Every exception is shown to the user in a message box.
+                Interaction.MsgBox(ex.Message, MsgBoxStyle.Exclamation, Caption);
                 return;
             }
 
