@@ -256,10 +256,10 @@ namespace ApUtilsNet.Tests
                 Assert.Contains("FormatSheet", cells.Last());
             }
 
-            // Found template: no RECINDEX (no header, first record in column 1), no DOSAVEAS (no copy saved).
+            // Found template: no RECINDEX (header in column 1, first record in column 2), no DOSAVEAS (no copy saved).
             System.Collections.Hashtable found = new System.Collections.Hashtable { { "EXCELFILELOCATION", "ExportTemplate.xls" }, { "EXCELWORKSHEET", "Export" } };
             List<string> shown = TestHost.ExcelCells(() => Assert.Empty(TestHost.Answering(() => ApNFunctions.ExportTable2Excel(gauges, found))));
-            Assert.Equal("Export!R1C1 = 1", shown.First());
+            Assert.Equal(new[] { "Export!R1C1 = OBJECTID", "Export!R2C1 = GAUGE", "Export!R3C1 = FLOW", "Export!R1C2 = 1" }, shown.Take(4));
             Assert.Empty(Directory.GetFiles(Path.Combine(Path.GetDirectoryName(app.Templates.get_Item(app.Templates.Count - 1)), "xlsFiles")));
             // EXCELVISIBLE=0 keeps Excel hidden, so the stand-in shows no cell.
             found["EXCELVISIBLE"] = "0";

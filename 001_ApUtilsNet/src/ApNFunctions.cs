@@ -434,14 +434,15 @@ namespace ApUtilsNet
 
                 try
                 {
-                    // Conversions.ToInteger turns an absent key (null) into 0, not -1. Zero also
-                    // keeps headers and indexed cells off the sheet.
-                    nRecInd = Conversions.ToInteger(htParams["RECINDEX"]);
+                    // An absent key (or no parameter table) keeps the default of 1. Zero would
+                    // keep headers and indexed cells off the sheet.
+                    if (htParams != null && htParams["RECINDEX"] != null)
+                        nRecInd = Conversions.ToInteger(htParams["RECINDEX"]);
                 }
                 catch (Exception ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    // A missing or non-numeric RECINDEX gives -1. Headers are then skipped, and
+                    // A non-numeric RECINDEX gives -1. Headers are then skipped, and
                     // every indexed value lands at a non-positive row or column, so it is not
                     // written either.
                     nRecInd = -1;
