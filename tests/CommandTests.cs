@@ -292,7 +292,7 @@ namespace ApUtilsNet.Tests
         }
 
         [Fact]
-        public void ResetTargetLocationsAsksOnlyAboveTwoApplicationsAndResetsNothingOnCancel()
+        public void ResetTargetLocationsAsksAlsoWithTwoApplicationsAndResetsNothingOnCancel()
         {
             Application app = TestHost.OpenSample();
             ApNResetTargets command = new ApNResetTargets();
@@ -302,7 +302,7 @@ namespace ApUtilsNet.Tests
 
             MSXML2.IXMLDOMNode survey = TestHost.Node("SurveyConfig");
             survey.parentNode.removeChild(survey);
-            Assert.Empty(TestHost.Answering(command.OnClick));
+            Assert.Single(TestHost.Answering(command.OnClick, TestHost.Click("Cancel")));
             Assert.Equal(@"C:\ApData\Hydro\Vector", TestHost.Text("HydroConfig/ProgParams/VectorLocation"));
         }
     }

@@ -43,9 +43,9 @@ namespace ApUtilsNet
 			try
 			{
 				aApps = ApConfig.GetApplicationNames();
-				// With two or fewer configured applications no prompt appears and the click does
+				// With no configured applications no prompt appears and the click does
 				// nothing.
-				if (aApps.Count > 2)
+				if (aApps.Count > 0)
 				{
 					// Appended last so the real names keep their order; it must be removed again
 					// before the list goes on as the set to reset.
