@@ -159,7 +159,7 @@ namespace miraVan
             {
                 lock (this)
                 {
-                    int aCount = m_aEventSinkHelpers.Count;
+                    int aCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                     for (int i = 0; i < aCount; i++)
                     {
                         IDocumentEvents_SinkHelper aSinkHelper = (IDocumentEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -212,7 +212,7 @@ namespace miraVan
             {
                 lock (this)
                 {
-                    int aCount = m_aEventSinkHelpers.Count;
+                    int aCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                     for (int i = 0; i < aCount; i++)
                     {
                         IDocumentEvents_SinkHelper aSinkHelper = (IDocumentEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -256,7 +256,7 @@ namespace miraVan
             {
                 lock (this)
                 {
-                    int aCount = m_aEventSinkHelpers.Count;
+                    int aCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                     for (int i = 0; i < aCount; i++)
                     {
                         IDocumentEvents_SinkHelper aSinkHelper = (IDocumentEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -300,7 +300,7 @@ namespace miraVan
             {
                 lock (this)
                 {
-                    int aCount = m_aEventSinkHelpers.Count;
+                    int aCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                     for (int i = 0; i < aCount; i++)
                     {
                         IDocumentEvents_SinkHelper aSinkHelper = (IDocumentEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -344,7 +344,7 @@ namespace miraVan
             {
                 lock (this)
                 {
-                    int aCount = m_aEventSinkHelpers.Count;
+                    int aCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                     for (int i = 0; i < aCount; i++)
                     {
                         IDocumentEvents_SinkHelper aSinkHelper = (IDocumentEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -388,7 +388,7 @@ namespace miraVan
             {
                 lock (this)
                 {
-                    int aCount = m_aEventSinkHelpers.Count;
+                    int aCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                     for (int i = 0; i < aCount; i++)
                     {
                         IDocumentEvents_SinkHelper aSinkHelper = (IDocumentEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -432,7 +432,7 @@ namespace miraVan
             {
                 lock (this)
                 {
-                    int aCount = m_aEventSinkHelpers.Count;
+                    int aCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                     for (int i = 0; i < aCount; i++)
                     {
                         IDocumentEvents_SinkHelper aSinkHelper = (IDocumentEvents_SinkHelper)m_aEventSinkHelpers[i];
