@@ -73,7 +73,7 @@ namespace miraVan
 			try
 			{
 				// Look for the helper that is associated with the handler being removed.
-				int len = m_aEventSinkHelpers.Count;
+				int len = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				// len counts helpers of every catalog event, read before any removal.
 				for (int i = 0; i < len; i++)
 				{
@@ -135,7 +135,7 @@ namespace miraVan
 			try
 			{
 				// Look for the helper that is associated with the handler being removed.
-				int len = m_aEventSinkHelpers.Count;
+				int len = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < len; i++)
 				{
 					IGxCatalogEventsDisp_SinkHelper helper = (IGxCatalogEventsDisp_SinkHelper) (m_aEventSinkHelpers[i]);
@@ -189,7 +189,7 @@ namespace miraVan
 			try
 			{
 				// Look for the helper that is associated with the handler being removed.
-				int len = m_aEventSinkHelpers.Count;
+				int len = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < len; i++)
 				{
 					IGxCatalogEventsDisp_SinkHelper helper = (IGxCatalogEventsDisp_SinkHelper) (m_aEventSinkHelpers[i]);
@@ -243,7 +243,7 @@ namespace miraVan
 			try
 			{
 				// Look for the helper that is associated with the handler being removed.
-				int len = m_aEventSinkHelpers.Count;
+				int len = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < len; i++)
 				{
 					IGxCatalogEventsDisp_SinkHelper helper = (IGxCatalogEventsDisp_SinkHelper) (m_aEventSinkHelpers[i]);
@@ -297,7 +297,7 @@ namespace miraVan
 			try
 			{
 				// Look for the helper that is associated with the handler being removed.
-				int len = m_aEventSinkHelpers.Count;
+				int len = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < len; i++)
 				{
 					IGxCatalogEventsDisp_SinkHelper helper = (IGxCatalogEventsDisp_SinkHelper) (m_aEventSinkHelpers[i]);
