@@ -99,9 +99,9 @@ namespace miraVan
         private void Init()
         {
             UCOMIConnectionPoint pConnectionPoint = null;
-            // This fixed IID, not the Guid attribute on the sink interface, selects the connection
-            // point the sinks are advised on.
-            Guid CLSID_IRowEvents = new Guid(0x8c387320, 0x12c6, 0x11d2, 0xaa, 0xd1, 0x0, 0xc0, 0x4f, 0xa3, 0x7b, 0x81);
+            // The Guid attribute on the sink interface selects the connection point the sinks are
+            // advised on.
+            Guid CLSID_IRowEvents = typeof(IRowEvents).GUID;
             m_ConnectionPointContainer.FindConnectionPoint(ref CLSID_IRowEvents, out pConnectionPoint);
             m_ConnectionPoint = (UCOMIConnectionPoint)pConnectionPoint;
             // A fresh list on every Init, so a provider that dropped its last handler starts empty
