@@ -58,7 +58,7 @@ namespace miraVan
 			try
 			{
 				// Look for the helper that is associated with the handler being removed.
-				int len = m_aEventSinkHelpers.Count;
+				int len = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < len; i++)
 				{
 					ITopologyClassEvents_SinkHelper helper = (ITopologyClassEvents_SinkHelper) (m_aEventSinkHelpers[i]);
