@@ -76,7 +76,7 @@ namespace miraVan
 			try
 			{
 				// Look for the helper that is associated with the handler being removed.
-				int len = m_aEventSinkHelpers.Count;
+				int len = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				// Count was read before any removal, so len==1 below means this helper was the
 				// only one left for any event.
 				for (int i = 0; i < len; i++)
@@ -144,7 +144,7 @@ namespace miraVan
 			try
 			{
 				// Look for the helper that is associated with the handler being removed.
-				int len = m_aEventSinkHelpers.Count;
+				int len = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < len; i++)
 				{
 					ITransformEvents_SinkHelper helper = (ITransformEvents_SinkHelper) (m_aEventSinkHelpers[i]);
@@ -199,7 +199,7 @@ namespace miraVan
 			try
 			{
 				// Look for the helper that is associated with the handler being removed.
-				int len = m_aEventSinkHelpers.Count;
+				int len = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < len; i++)
 				{
 					ITransformEvents_SinkHelper helper = (ITransformEvents_SinkHelper) (m_aEventSinkHelpers[i]);
@@ -253,7 +253,7 @@ namespace miraVan
 			try
 			{
 				// Look for the helper that is associated with the handler being removed.
-				int len = m_aEventSinkHelpers.Count;
+				int len = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < len; i++)
 				{
 					ITransformEvents_SinkHelper helper = (ITransformEvents_SinkHelper) (m_aEventSinkHelpers[i]);
@@ -307,7 +307,7 @@ namespace miraVan
 			try
 			{
 				// Look for the helper that is associated with the handler being removed.
-				int len = m_aEventSinkHelpers.Count;
+				int len = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < len; i++)
 				{
 					ITransformEvents_SinkHelper helper = (ITransformEvents_SinkHelper) (m_aEventSinkHelpers[i]);
@@ -361,7 +361,7 @@ namespace miraVan
 			try
 			{
 				// Look for the helper that is associated with the handler being removed.
-				int len = m_aEventSinkHelpers.Count;
+				int len = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < len; i++)
 				{
 					ITransformEvents_SinkHelper helper = (ITransformEvents_SinkHelper) (m_aEventSinkHelpers[i]);
