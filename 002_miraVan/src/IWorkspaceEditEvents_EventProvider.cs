@@ -69,7 +69,7 @@ namespace miraVan {
             {
                 // The count is read before RemoveAt. It stays valid only because the loop breaks
                 // right after the removal, so no later index is read from the shortened list.
-                int tmpCount = m_aEventSinkHelpers.Count;
+                int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int tmpIndex = 0; tmpIndex < tmpCount; ++tmpIndex)
                 {
                     IWorkspaceEditEvents_SinkHelper tmpSinkHelper = (IWorkspaceEditEvents_SinkHelper)m_aEventSinkHelpers[tmpIndex];
@@ -126,7 +126,7 @@ namespace miraVan {
         {
             lock (this)
             {
-                int tmpCount = m_aEventSinkHelpers.Count;
+                int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int tmpIndex = 0; tmpIndex < tmpCount; ++tmpIndex)
                 {
                     IWorkspaceEditEvents_SinkHelper tmpSinkHelper = (IWorkspaceEditEvents_SinkHelper)m_aEventSinkHelpers[tmpIndex];
@@ -172,7 +172,7 @@ namespace miraVan {
         {
             lock (this)
             {
-                int tmpCount = m_aEventSinkHelpers.Count;
+                int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int tmpIndex = 0; tmpIndex < tmpCount; ++tmpIndex)
                 {
                     IWorkspaceEditEvents_SinkHelper tmpSinkHelper = (IWorkspaceEditEvents_SinkHelper)m_aEventSinkHelpers[tmpIndex];
@@ -217,7 +217,7 @@ namespace miraVan {
         {
             lock (this)
             {
-                int tmpCount = m_aEventSinkHelpers.Count;
+                int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int tmpIndex = 0; tmpIndex < tmpCount; ++tmpIndex)
                 {
                     IWorkspaceEditEvents_SinkHelper tmpSinkHelper = (IWorkspaceEditEvents_SinkHelper)m_aEventSinkHelpers[tmpIndex];
@@ -264,7 +264,7 @@ namespace miraVan {
         {
             lock (this)
             {
-                int tmpCount = m_aEventSinkHelpers.Count;
+                int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int tmpIndex = 0; tmpIndex < tmpCount; ++tmpIndex)
                 {
                     IWorkspaceEditEvents_SinkHelper tmpSinkHelper = (IWorkspaceEditEvents_SinkHelper)m_aEventSinkHelpers[tmpIndex];
@@ -311,7 +311,7 @@ namespace miraVan {
         {
             lock (this)
             {
-                int tmpCount = m_aEventSinkHelpers.Count;
+                int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int tmpIndex = 0; tmpIndex < tmpCount; ++tmpIndex)
                 {
                     IWorkspaceEditEvents_SinkHelper tmpSinkHelper = (IWorkspaceEditEvents_SinkHelper)m_aEventSinkHelpers[tmpIndex];
@@ -357,7 +357,7 @@ namespace miraVan {
         {
             lock (this)
             {
-                int tmpCount = m_aEventSinkHelpers.Count;
+                int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int tmpIndex = 0; tmpIndex < tmpCount; ++tmpIndex)
                 {
                     IWorkspaceEditEvents_SinkHelper tmpSinkHelper = (IWorkspaceEditEvents_SinkHelper)m_aEventSinkHelpers[tmpIndex];
