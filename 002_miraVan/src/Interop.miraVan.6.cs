@@ -67,7 +67,7 @@ namespace miraVan
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     IPageEvents_SinkHelper sinkHelper = (IPageEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -130,7 +130,7 @@ namespace miraVan
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     IPageEvents_SinkHelper sinkHelper = (IPageEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -182,7 +182,7 @@ namespace miraVan
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     IPageEvents_SinkHelper sinkHelper = (IPageEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -234,7 +234,7 @@ namespace miraVan
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     IPageEvents_SinkHelper sinkHelper = (IPageEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -331,7 +331,7 @@ namespace miraVan
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     IGraphicsContainerEvents_SinkHelper sinkHelper = (IGraphicsContainerEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -390,7 +390,7 @@ namespace miraVan
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     IGraphicsContainerEvents_SinkHelper sinkHelper = (IGraphicsContainerEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -442,7 +442,7 @@ namespace miraVan
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     IGraphicsContainerEvents_SinkHelper sinkHelper = (IGraphicsContainerEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -494,7 +494,7 @@ namespace miraVan
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     IGraphicsContainerEvents_SinkHelper sinkHelper = (IGraphicsContainerEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -546,7 +546,7 @@ namespace miraVan
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     IGraphicsContainerEvents_SinkHelper sinkHelper = (IGraphicsContainerEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -643,7 +643,7 @@ namespace miraVan
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     IGxFileFilterEvents_SinkHelper sinkHelper = (IGxFileFilterEvents_SinkHelper)m_aEventSinkHelpers[i];
