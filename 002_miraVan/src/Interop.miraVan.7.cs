@@ -63,6 +63,9 @@ namespace miraVan {
 		public void remove_OnObjectRefreshed(miraVan.IGxCatalogEvents_OnObjectRefreshedEventHandler handler) {
 			System.Threading.Monitor.Enter(this);
 			try {
+				if ((this.m_aEventSinkHelpers == null)) {
+					return;
+				}
 				int eventSinkCount = this.m_aEventSinkHelpers.Count;
 				int i = 0;
 				// Only the first matching sink is removed, so a handler added twice needs two
@@ -352,6 +355,9 @@ namespace miraVan {
 		public void remove_OnDeleteDataset(miraVan.IWorkspaceEvents_OnDeleteDatasetEventHandler handler) {
 			System.Threading.Monitor.Enter(this);
 			try {
+				if ((this.m_aEventSinkHelpers == null)) {
+					return;
+				}
 				int eventSinkCount = this.m_aEventSinkHelpers.Count;
 				int i = 0;
 				for (
@@ -527,6 +533,9 @@ namespace miraVan {
 		public void remove_CurrentLocatorChanged(miraVan.ILocatorExtensionEvents_CurrentLocatorChangedEventHandler handler) {
 			System.Threading.Monitor.Enter(this);
 			try {
+				if ((this.m_aEventSinkHelpers == null)) {
+					return;
+				}
 				int eventSinkCount = this.m_aEventSinkHelpers.Count;
 				int i = 0;
 				for (
