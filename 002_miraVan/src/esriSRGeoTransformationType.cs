@@ -262,7 +262,7 @@ namespace miraVan
 		esriSRGeoTransformation_MGIFerro_To_WGS1984 = 8263,
 		esriSRGeoTransformation_Montserrat1958_To_WGS1984 = 8376,
 		esriSRGeoTransformation_StKitts1955_To_WGS1984 = 8377,
-		esriSRGeoTransformation_StLucia1955_To_WGS1984 = 8278,
+		esriSRGeoTransformation_StLucia1955_To_WGS1984 = 8378,
 		esriSRGeoTransformation_Estonia1992_To_WGS1984 = 8266,
 		esriSRGeoTransformation_Estonia1992_To_ETRF1989 = 8264,
 		esriSRGeoTransformation_Fahud_To_WGS1984_2 = 8370,
