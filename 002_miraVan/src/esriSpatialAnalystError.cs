@@ -19,12 +19,11 @@ public enum esriSpatialAnalystError
     GRID_ERR_GRIDORNUMB = -2147217401, // 0x80043807
     GRID_ERR_OBJTYPE = -2147217400, // 0x80043808
     /// <summary>
-    /// An alias for GRID_ERR_OBJTYPE, so both names give the same code and 0x80043809 is not used
-    /// here.
+    /// The zone-object error code, next after GRID_ERR_OBJTYPE.
     /// </summary>
-    GRID_ERR_ZONEOBJ = GRID_ERR_OBJTYPE, // 0x80043808
+    GRID_ERR_ZONEOBJ = -2147217399, // 0x80043809
     /// <summary>
-    /// The sequence skips 0x80043809, because the alias above reuses 0x80043808.
+    /// The sequence continues at 0x8004380A after GRID_ERR_ZONEOBJ.
     /// </summary>
     GRID_ERR_SORTTYPE = -2147217398, // 0x8004380A
     GRID_ERR_SHAPETYPE = -2147217397, // 0x8004380B
