@@ -195,7 +195,7 @@ namespace miraVan
 		{
 			lock(this)
 			{
-				int numEventSinkHelpers = m_aEventSinkHelpers.Count;
+				int numEventSinkHelpers = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < numEventSinkHelpers; i++)
 				{
 					IDocumentEventsDisp_SinkHelper pSink = (IDocumentEventsDisp_SinkHelper)m_aEventSinkHelpers[i];
@@ -256,7 +256,7 @@ namespace miraVan
 		{
 			lock(this)
 			{
-				int numEventSinkHelpers = m_aEventSinkHelpers.Count;
+				int numEventSinkHelpers = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < numEventSinkHelpers; i++)
 				{
 					IDocumentEventsDisp_SinkHelper pSink = (IDocumentEventsDisp_SinkHelper)m_aEventSinkHelpers[i];
@@ -299,7 +299,7 @@ namespace miraVan
 		{
 			lock(this)
 			{
-				int numEventSinkHelpers = m_aEventSinkHelpers.Count;
+				int numEventSinkHelpers = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < numEventSinkHelpers; i++)
 				{
 					IDocumentEventsDisp_SinkHelper pSink = (IDocumentEventsDisp_SinkHelper)m_aEventSinkHelpers[i];
@@ -342,7 +342,7 @@ namespace miraVan
 		{
 			lock(this)
 			{
-				int numEventSinkHelpers = m_aEventSinkHelpers.Count;
+				int numEventSinkHelpers = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < numEventSinkHelpers; i++)
 				{
 					IDocumentEventsDisp_SinkHelper pSink = (IDocumentEventsDisp_SinkHelper)m_aEventSinkHelpers[i];
@@ -385,7 +385,7 @@ namespace miraVan
 		{
 			lock(this)
 			{
-				int numEventSinkHelpers = m_aEventSinkHelpers.Count;
+				int numEventSinkHelpers = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < numEventSinkHelpers; i++)
 				{
 					IDocumentEventsDisp_SinkHelper pSink = (IDocumentEventsDisp_SinkHelper)m_aEventSinkHelpers[i];
@@ -432,7 +432,7 @@ namespace miraVan
 		{
 			lock(this)
 			{
-				int numEventSinkHelpers = m_aEventSinkHelpers.Count;
+				int numEventSinkHelpers = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < numEventSinkHelpers; i++)
 				{
 					IDocumentEventsDisp_SinkHelper pSink = (IDocumentEventsDisp_SinkHelper)m_aEventSinkHelpers[i];
@@ -487,7 +487,7 @@ namespace miraVan
 		{
 			lock(this)
 			{
-				int numEventSinkHelpers = m_aEventSinkHelpers.Count;
+				int numEventSinkHelpers = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < numEventSinkHelpers; i++)
 				{
 					IDocumentEventsDisp_SinkHelper pSink = (IDocumentEventsDisp_SinkHelper)m_aEventSinkHelpers[i];
@@ -541,7 +541,7 @@ namespace miraVan
 		{
 			lock(this)
 			{
-				int numEventSinkHelpers = m_aEventSinkHelpers.Count;
+				int numEventSinkHelpers = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < numEventSinkHelpers; i++)
 				{
 					IDocumentEventsDisp_SinkHelper pSink = (IDocumentEventsDisp_SinkHelper)m_aEventSinkHelpers[i];
@@ -667,7 +667,7 @@ namespace miraVan
 		{
 			lock(this)
 			{
-				int numEventSinkHelpers = m_aEventSinkHelpers.Count;
+				int numEventSinkHelpers = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < numEventSinkHelpers; i++)
 				{
 					ISelectionEvents_SinkHelper pSink = (ISelectionEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -791,7 +791,7 @@ namespace miraVan
 			// connection point.
 			lock(this)
 			{
-				int numEventSinkHelpers = m_aEventSinkHelpers.Count;
+				int numEventSinkHelpers = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < numEventSinkHelpers; i++)
 				{
 					IMapFrameEvents_SinkHelper pSink = (IMapFrameEvents_SinkHelper)m_aEventSinkHelpers[i];
