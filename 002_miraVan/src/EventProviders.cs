@@ -89,9 +89,9 @@ namespace miraVan {
             // value that matches nothing leaves the list and the connection unchanged.
             System.Threading.Monitor.Enter(this);
             try {
-                // The list exists only between an Init and the teardown below, so this call
-                // expects an earlier add.
-                int counter = this.m_aEventSinkHelpers.Count;
+                // The list exists only between an Init and the teardown below, so without an
+                // earlier add there is nothing to remove.
+                int counter = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int index = 0;
                 if ((0 < counter)) {
                     do {
@@ -157,7 +157,7 @@ namespace miraVan {
             // only when that sink was the last one of any event.
             System.Threading.Monitor.Enter(this);
             try {
-                int counter = this.m_aEventSinkHelpers.Count;
+                int counter = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int index = 0;
                 if ((0 < counter)) {
                     do {
@@ -215,7 +215,7 @@ namespace miraVan {
             // events are skipped by the null check.
             System.Threading.Monitor.Enter(this);
             try {
-                int counter = this.m_aEventSinkHelpers.Count;
+                int counter = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int index = 0;
                 if ((0 < counter)) {
                     do {
@@ -272,7 +272,7 @@ namespace miraVan {
             // its cookie.
             System.Threading.Monitor.Enter(this);
             try {
-                int counter = this.m_aEventSinkHelpers.Count;
+                int counter = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int index = 0;
                 if ((0 < counter)) {
                     do {
@@ -330,7 +330,7 @@ namespace miraVan {
             // handler needs one call per add.
             System.Threading.Monitor.Enter(this);
             try {
-                int counter = this.m_aEventSinkHelpers.Count;
+                int counter = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int index = 0;
                 if ((0 < counter)) {
                     do {
@@ -387,7 +387,7 @@ namespace miraVan {
             // their cookies and stay advised.
             System.Threading.Monitor.Enter(this);
             try {
-                int counter = this.m_aEventSinkHelpers.Count;
+                int counter = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int index = 0;
                 if ((0 < counter)) {
                     do {
@@ -442,7 +442,7 @@ namespace miraVan {
             // Removes the first sink whose set_FeatureClassName delegate equals value.
             System.Threading.Monitor.Enter(this);
             try {
-                int counter = this.m_aEventSinkHelpers.Count;
+                int counter = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int index = 0;
                 if ((0 < counter)) {
                     do {
@@ -566,7 +566,7 @@ namespace miraVan {
             // changes nothing.
             System.Threading.Monitor.Enter(this);
             try {
-                int counter = this.m_aEventSinkHelpers.Count;
+                int counter = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int index = 0;
                 if ((0 < counter)) {
                     do {
@@ -628,7 +628,7 @@ namespace miraVan {
             // stored cookie.
             System.Threading.Monitor.Enter(this);
             try {
-                int counter = this.m_aEventSinkHelpers.Count;
+                int counter = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int index = 0;
                 if ((0 < counter)) {
                     do {
@@ -750,7 +750,7 @@ namespace miraVan {
             // other display events have a null field here and are skipped.
             System.Threading.Monitor.Enter(this);
             try {
-                int counter = this.m_aEventSinkHelpers.Count;
+                int counter = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int index = 0;
                 if ((0 < counter)) {
                     do {
@@ -810,7 +810,7 @@ namespace miraVan {
             // undoes one add.
             System.Threading.Monitor.Enter(this);
             try {
-                int counter = this.m_aEventSinkHelpers.Count;
+                int counter = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int index = 0;
                 if ((0 < counter)) {
                     do {
@@ -867,7 +867,7 @@ namespace miraVan {
             // by its cookie.
             System.Threading.Monitor.Enter(this);
             try {
-                int counter = this.m_aEventSinkHelpers.Count;
+                int counter = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int index = 0;
                 if ((0 < counter)) {
                     do {
@@ -924,7 +924,7 @@ namespace miraVan {
             // Removes the first sink whose DisplayStarted delegate equals value.
             System.Threading.Monitor.Enter(this);
             try {
-                int counter = this.m_aEventSinkHelpers.Count;
+                int counter = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int index = 0;
                 if ((0 < counter)) {
                     do {

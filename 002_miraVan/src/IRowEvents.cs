@@ -140,7 +140,7 @@ namespace miraVan
             {
                 lock (this)
                 {
-                    int aCount = m_aEventSinkHelpers.Count;
+                    int aCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                     for (int i = 0; i < aCount; i++)
                     {
                         IRowEvents_SinkHelper aSinkHelper = (IRowEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -192,7 +192,7 @@ namespace miraVan
             {
                 lock (this)
                 {
-                    int aCount = m_aEventSinkHelpers.Count;
+                    int aCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                     for (int i = 0; i < aCount; i++)
                     {
                         IRowEvents_SinkHelper aSinkHelper = (IRowEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -236,7 +236,7 @@ namespace miraVan
             {
                 lock (this)
                 {
-                    int aCount = m_aEventSinkHelpers.Count;
+                    int aCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                     for (int i = 0; i < aCount; i++)
                     {
                         IRowEvents_SinkHelper aSinkHelper = (IRowEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -280,7 +280,7 @@ namespace miraVan
             {
                 lock (this)
                 {
-                    int aCount = m_aEventSinkHelpers.Count;
+                    int aCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                     for (int i = 0; i < aCount; i++)
                     {
                         IRowEvents_SinkHelper aSinkHelper = (IRowEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -324,7 +324,7 @@ namespace miraVan
             {
                 lock (this)
                 {
-                    int aCount = m_aEventSinkHelpers.Count;
+                    int aCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                     for (int i = 0; i < aCount; i++)
                     {
                         IRowEvents_SinkHelper aSinkHelper = (IRowEvents_SinkHelper)m_aEventSinkHelpers[i];

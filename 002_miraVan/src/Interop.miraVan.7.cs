@@ -129,6 +129,9 @@ namespace miraVan {
 		public void remove_OnObjectChanged(miraVan.IGxCatalogEvents_OnObjectChangedEventHandler handler) {
 			System.Threading.Monitor.Enter(this);
 			try {
+				if ((this.m_aEventSinkHelpers == null)) {
+					return;
+				}
 				int eventSinkCount = this.m_aEventSinkHelpers.Count;
 				int i = 0;
 				for (
@@ -174,6 +177,9 @@ namespace miraVan {
 		public void remove_OnObjectDeleted(miraVan.IGxCatalogEvents_OnObjectDeletedEventHandler handler) {
 			System.Threading.Monitor.Enter(this);
 			try {
+				if ((this.m_aEventSinkHelpers == null)) {
+					return;
+				}
 				int eventSinkCount = this.m_aEventSinkHelpers.Count;
 				int i = 0;
 				for (
@@ -219,6 +225,9 @@ namespace miraVan {
 		public void remove_OnObjectAdded(miraVan.IGxCatalogEvents_OnObjectAddedEventHandler handler) {
 			System.Threading.Monitor.Enter(this);
 			try {
+				if ((this.m_aEventSinkHelpers == null)) {
+					return;
+				}
 				int eventSinkCount = this.m_aEventSinkHelpers.Count;
 				int i = 0;
 				for (
@@ -264,6 +273,9 @@ namespace miraVan {
 		public void remove_OnRefreshAll(miraVan.IGxCatalogEvents_OnRefreshAllEventHandler handler) {
 			System.Threading.Monitor.Enter(this);
 			try {
+				if ((this.m_aEventSinkHelpers == null)) {
+					return;
+				}
 				int eventSinkCount = this.m_aEventSinkHelpers.Count;
 				int i = 0;
 				for (
@@ -405,6 +417,9 @@ namespace miraVan {
 		public void remove_OnRenameDataset(miraVan.IWorkspaceEvents_OnRenameDatasetEventHandler handler) {
 			System.Threading.Monitor.Enter(this);
 			try {
+				if ((this.m_aEventSinkHelpers == null)) {
+					return;
+				}
 				int eventSinkCount = this.m_aEventSinkHelpers.Count;
 				int i = 0;
 				for (
@@ -450,6 +465,9 @@ namespace miraVan {
 		public void remove_OnCreateDataset(miraVan.IWorkspaceEvents_OnCreateDatasetEventHandler handler) {
 			System.Threading.Monitor.Enter(this);
 			try {
+				if ((this.m_aEventSinkHelpers == null)) {
+					return;
+				}
 				int eventSinkCount = this.m_aEventSinkHelpers.Count;
 				int i = 0;
 				for (
@@ -583,6 +601,9 @@ namespace miraVan {
 		public void remove_AllLocatorsRemoved(miraVan.ILocatorExtensionEvents_AllLocatorsRemovedEventHandler handler) {
 			System.Threading.Monitor.Enter(this);
 			try {
+				if ((this.m_aEventSinkHelpers == null)) {
+					return;
+				}
 				int eventSinkCount = this.m_aEventSinkHelpers.Count;
 				int i = 0;
 				for (
@@ -628,6 +649,9 @@ namespace miraVan {
 		public void remove_CategoryRemoved(miraVan.ILocatorExtensionEvents_CategoryRemovedEventHandler handler) {
 			System.Threading.Monitor.Enter(this);
 			try {
+				if ((this.m_aEventSinkHelpers == null)) {
+					return;
+				}
 				int eventSinkCount = this.m_aEventSinkHelpers.Count;
 				int i = 0;
 				for (
@@ -673,6 +697,9 @@ namespace miraVan {
 		public void remove_LocatorRemoved(miraVan.ILocatorExtensionEvents_LocatorRemovedEventHandler handler) {
 			System.Threading.Monitor.Enter(this);
 			try {
+				if ((this.m_aEventSinkHelpers == null)) {
+					return;
+				}
 				int eventSinkCount = this.m_aEventSinkHelpers.Count;
 				int i = 0;
 				for (
@@ -718,6 +745,9 @@ namespace miraVan {
 		public void remove_LocatorAdded(miraVan.ILocatorExtensionEvents_LocatorAddedEventHandler handler) {
 			System.Threading.Monitor.Enter(this);
 			try {
+				if ((this.m_aEventSinkHelpers == null)) {
+					return;
+				}
 				int eventSinkCount = this.m_aEventSinkHelpers.Count;
 				int i = 0;
 				for (
