@@ -93,7 +93,7 @@ namespace miraVan
 
 		public void Dispose()
 		{
-			Finalize();
+			Cleanup();
 			GC.SuppressFinalize(this);
 		}
 	}

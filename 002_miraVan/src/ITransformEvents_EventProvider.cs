@@ -396,7 +396,7 @@ namespace miraVan
 
 		public void Dispose()
 		{
-			Finalize();
+			Cleanup();
 			// Keeps the runtime from also finalizing this object after Dispose.
 			GC.SuppressFinalize(this);
 		}

@@ -391,7 +391,7 @@ namespace miraVan {
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            Cleanup();
             GC.SuppressFinalize(this); 
         }
     }

@@ -269,7 +269,7 @@ namespace miraVan
 		#region DisposeImplementation
 		public void Dispose()
 		{
-			this.Finalize();
+			this.Cleanup();
 			GC.SuppressFinalize(this);
 		}
 		#endregion
@@ -581,7 +581,7 @@ namespace miraVan
 		#region DisposeImplementation
 		public void Dispose()
 		{
-			this.Finalize();
+			this.Cleanup();
 			GC.SuppressFinalize(this);
 		}
 		#endregion
@@ -684,7 +684,7 @@ namespace miraVan
 		#region DisposeImplementation
 		public void Dispose()
 		{
-			this.Finalize();
+			this.Cleanup();
 			GC.SuppressFinalize(this);
 		}
 		#endregion

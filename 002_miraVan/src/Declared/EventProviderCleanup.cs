@@ -1,8 +1,6 @@
 // The part of each event provider that its Dispose calls and the first commit's files don't hold:
 // it unadvises the sinks still advised and releases the connection point, as the provider's own
-// remove_ methods do for the last handler. Dispose calls it as Finalize() in some providers, which
-// C# allows for a method of that name only (warning CS0465, expected here).
-#pragma warning disable CS0465
+// remove_ methods do for the last handler.
 
 namespace miraVan
 {
@@ -12,7 +10,7 @@ namespace miraVan
 
     internal sealed partial class IGraphicsContainerEvents_EventProvider
     {
-        private void Finalize()
+        private void Cleanup()
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -35,7 +33,7 @@ namespace miraVan
 
     internal sealed partial class IGxCatalogEventsDisp_EventProvider
     {
-        private void Finalize()
+        private void Cleanup()
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -81,7 +79,7 @@ namespace miraVan
 
     internal sealed partial class IGxFileFilterEvents_EventProvider
     {
-        private void Finalize()
+        private void Cleanup()
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -127,7 +125,7 @@ namespace miraVan
 
     internal sealed partial class IPageEvents_EventProvider
     {
-        private void Finalize()
+        private void Cleanup()
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -150,7 +148,7 @@ namespace miraVan
 
     internal sealed partial class ITopologyClassEvents_EventProvider
     {
-        private void Finalize()
+        private void Cleanup()
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -173,7 +171,7 @@ namespace miraVan
 
     internal sealed partial class ITransformEvents_EventProvider
     {
-        private void Finalize()
+        private void Cleanup()
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -196,7 +194,7 @@ namespace miraVan
 
     internal sealed partial class IWorkspaceEditEvents_EventProvider
     {
-        private void Finalize()
+        private void Cleanup()
         {
             System.Threading.Monitor.Enter(this);
             try
