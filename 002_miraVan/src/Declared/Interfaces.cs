@@ -4489,44 +4489,44 @@ namespace miraVan
     [ComImport, Guid("96848DB6-B3F2-3EE4-A9D2-D57261327D4A"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface ILongitudeRotationTransformation
     {
-        [MethodImpl(((MethodImplOptions)(4096)))]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         void TransformMeasuresFF([ComAliasName("miraVan.esriTransformDirection")] esriTransformDirection Direction, int cMeasures, ref double inMeasures, ref double outMeasures);
 
-        [MethodImpl(((MethodImplOptions)(4096)))]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         void TransformMeasuresFI([ComAliasName("miraVan.esriTransformDirection")] esriTransformDirection Direction, int cMeasures, ref double inMeasures, ref int outMeasures);
 
-        [MethodImpl(((MethodImplOptions)(4096)))]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         void TransformMeasuresIF([ComAliasName("miraVan.esriTransformDirection")] esriTransformDirection Direction, int cMeasures, ref int inMeasures, ref double outMeasures);
 
-        [MethodImpl(((MethodImplOptions)(4096)))]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         void TransformMeasuresII([ComAliasName("miraVan.esriTransformDirection")] esriTransformDirection Direction, int cMeasures, ref int inMeasures, ref int outMeasures);
 
-        [MethodImpl(((MethodImplOptions)(4096)))]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         void TransformPointsFF([ComAliasName("miraVan.esriTransformDirection")] esriTransformDirection Direction, int cPoints, ref double inPoints, ref double outPoints);
 
-        [MethodImpl(((MethodImplOptions)(4096)))]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         void TransformPointsFI([ComAliasName("miraVan.esriTransformDirection")] esriTransformDirection Direction, int cPoints, [In()] ref double inPoints, ref int outPoints);
 
-        [MethodImpl(((MethodImplOptions)(4096)))]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         void TransformPointsIF([ComAliasName("miraVan.esriTransformDirection")] esriTransformDirection Direction, int cPoints, ref int inPoints, ref double outPoints);
 
-        [MethodImpl(((MethodImplOptions)(4096)))]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         void TransformPointsII([ComAliasName("miraVan.esriTransformDirection")] esriTransformDirection Direction, int cPoints, ref int inPoints, ref int outPoints);
 
         string Name
         {
-            [MethodImpl(((MethodImplOptions)(4096)))]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
-            [MethodImpl(((MethodImplOptions)(4096)))]
+            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: MarshalAs(UnmanagedType.BStr)]
             set;
         }
 
-        [MethodImpl(((MethodImplOptions)(4096)))]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         void GetSpatialReferences([MarshalAs(UnmanagedType.Interface)] out ISpatialReference from, [MarshalAs(UnmanagedType.Interface)] out ISpatialReference to);
 
-        [MethodImpl(((MethodImplOptions)(4096)))]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         void PutSpatialReferences([MarshalAs(UnmanagedType.Interface)] ISpatialReference from, [MarshalAs(UnmanagedType.Interface)] ISpatialReference to);
     }
 
