@@ -522,10 +522,10 @@ namespace miraVan
         int ID
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In]
             set;
         }
@@ -1283,10 +1283,10 @@ namespace miraVan
 
         int ID
         {
-            [TypeLibFunc((short)0x40), MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
-            [TypeLibFunc((short)0x40), MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
 
@@ -2224,18 +2224,18 @@ namespace miraVan
         void ExpandM(double dm, bool asRatio);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)(1))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void DefineFromWKSPoints(int Count, [In] [ComAliasName("miraVan.WKSPoint")] ref WKSPoint Points);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         void DefineFromPoints(int Count, [In] [MarshalAs(UnmanagedType.Interface)] ref IPoint Points);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)(1))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void QueryWKSCoords([ComAliasName("miraVan.WKSEnvelope")] out WKSEnvelope e);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)(1))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void PutWKSCoords([ComAliasName("miraVan.WKSEnvelope")] ref WKSEnvelope e);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -6646,7 +6646,7 @@ namespace miraVan
         int SpatialReferenceImpl
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(((short)(1)))]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             [return: ComAliasName("miraVan.esriSpatialReferenceImplHandle")]
             get;
         }
@@ -6655,7 +6655,7 @@ namespace miraVan
         int PrecisionImpl
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(((short)(1)))]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             [return: ComAliasName("miraVan.esriPrecisionImplHandle")]
             get;
         }
@@ -6664,7 +6664,7 @@ namespace miraVan
         int PrecisionExImpl
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(((short)(1)))]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             [return: ComAliasName("miraVan.esriPrecisionExImplHandle")]
             get;
         }
@@ -7205,7 +7205,7 @@ namespace miraVan
         void ClipDense([MarshalAs(UnmanagedType.Interface)] IEnvelope clipperEnvelope, double denseDistance);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void TopologyCache([ComAliasName("miraVan.TopologyHandle")] out int topologyCacheHandle);
     }
 
