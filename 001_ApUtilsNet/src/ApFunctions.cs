@@ -183,7 +183,7 @@ namespace ApUtilsNet {
 
                 pIPC = (ESRI.ArcObjects.Core.IPointCollection)pWorkPolygon;
                 pPt = pIPC.get_Point(0);
-                pStart = (ESRI.ArcObjects.Core.IPoint)pIPC.get_Point(pIPC.PointCount-1); //From bottom
+                pStart = pIPC.get_Point(pIPC.PointCount-1); //From bottom
                 pTop = (ESRI.ArcObjects.Core.ITopologicalOperator)pPt;
                 if (dSearchTol > 0) {
                     pTop = (ESRI.ArcObjects.Core.ITopologicalOperator)pPt;
@@ -202,7 +202,7 @@ namespace ApUtilsNet {
                     while (pFirst.IsEmpty) {
                         i = i + 1;
                         pIPC.RemovePoints(pIPC.PointCount - 1, 1);
-                        pStart = (ESRI.ArcObjects.Core.IPoint)pIPC.get_Point(pIPC.PointCount - 1);
+                        pStart = pIPC.get_Point(pIPC.PointCount - 1);
                         pFirst = (ESRI.ArcObjects.Core.IPoint)pTop.Intersect(pStart, ESRI.ArcObjects.Core.esriGeometryDimension.esriGeometry0Dimension);
                         if (i > nMaxPoints ) ApConfig.write2Log("removePoints: limitation of " + StringType.FromInteger(nMaxPoints) + " point reached.", true, dTimer);
                     }
@@ -360,7 +360,7 @@ namespace ApUtilsNet {
             Microsoft.VisualBasic.Collection multiP;
             int i = 0;
             bool bBufferOuter = false;
-            string s = (string)"";
+            string s = "";
             ESRI.ArcObjects.SpatialExt.IExtractionOp pExtOp=null;
             ESRI.ArcObjects.SpatialExt.ILogicalOp pMath=null;
             ESRI.ArcObjects.SpatialExt.IConditionalOp pCon=null;
