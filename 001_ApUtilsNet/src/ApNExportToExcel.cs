@@ -149,7 +149,7 @@ namespace ApUtilsNet
                 MSXML2.IXMLDOMNode cLayersNode = (MSXML2.IXMLDOMNode)cParentNode;
                 // Layer definitions come from the layers child of the function node and are keyed
                 // by TagName.
-                cApLayers = (ApLayers) pProgWorkMgr.GetApLayers(ref cLayersNode, "TagName");
+                cApLayers = pProgWorkMgr.GetApLayers(ref cLayersNode, "TagName");
                 cParentNode = (XmlNode)cLayersNode;
                 }
                 else
@@ -159,7 +159,7 @@ namespace ApUtilsNet
                     // export layer.
                     cFunctionParams = null;
                     cApLayers = new ApLayers();
-                    ApLayer pApLayer = (ApLayer)cApLayers.Create("Export2Excel", true, ApFramework.ApLayerType.K_APN_EXPORT_LAYER,
+                    ApLayer pApLayer = cApLayers.Create("Export2Excel", true, ApFramework.ApLayerType.K_APN_EXPORT_LAYER,
                     ApFramework.ApLayerCreation.K_NONE, null, miraVan.tagesriGeometryType.esriGeometryAny, miraVan.esriFeatureType.esriFTSimple,
                         false, "", "Layer to export", "", "", ApFramework.ApHas.K_NONGEO, ApFramework.ApHas.K_NONGEO, "", true);               
                     // The default layer is exported starting from record index 1.
@@ -225,7 +225,7 @@ namespace ApUtilsNet
                 pParams.Add(ref tmp, pProgWorkMgr.GetResString(ApKeyConstants.K_HELP_FILE)); //102
                 m_helpTopic = (string)tmp;
                 // userdialog
-                tmp = (int)1;
+                tmp = 1;
                 pParams.Add(ref tmp, pProgWorkMgr.GetResString(ApKeyConstants.K_USERDIALOG)); //105
                 // map
                 miraVan.IMap pMap = ApConfig.apProgMgr.pMap;
