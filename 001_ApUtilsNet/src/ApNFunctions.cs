@@ -225,8 +225,7 @@ namespace ApUtilsNet
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception e = ex;
-                ApConfig.ShowMsg("ApNFunctions.CopyConfigNodes, " + e.ToString(), MsgBoxStyle.OkOnly, System.Reflection.Assembly.GetExecutingAssembly().FullName);
+                ApConfig.ShowMsg("ApNFunctions.CopyConfigNodes, " + ex.ToString(), MsgBoxStyle.OkOnly, System.Reflection.Assembly.GetExecutingAssembly().FullName);
                 ProjectData.ClearProjectError();
             }
 

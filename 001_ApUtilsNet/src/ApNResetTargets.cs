@@ -79,8 +79,7 @@ namespace ApUtilsNet
 				// Sets and clears the Visual Basic error state around the message so it does not
 				// outlast this handler.
 				ProjectData.SetProjectError(e);
-				Exception ex = e;
-				ApConfig.ShowMsg("ApNResetTarget.Click: " + ex.ToString(), MsgBoxStyle.OkOnly, "");
+				ApConfig.ShowMsg("ApNResetTarget.Click: " + e.ToString(), MsgBoxStyle.OkOnly, "");
 				ProjectData.ClearProjectError();
 			}
 		}
