@@ -271,7 +271,7 @@ namespace ApUtilsNet {
             Microsoft.VisualBasic.Collection multiP = new Microsoft.VisualBasic.Collection();
             ESRI.ArcObjects.Core.IGeometryCollection pGeoCol = (ESRI.ArcObjects.Core.IGeometryCollection)pPolygon;
             int i, j, iMax = 0;
-            long length = 0, lengthMax;
+            long lengthMax = 0, length;
             ESRI.ArcObjects.Core.IPoint pPt;
             ESRI.ArcObjects.Core.IPointCollection pExterior, pToAdd;
             ESRI.ArcObjects.Core.IPolygon pPoly;
@@ -283,21 +283,21 @@ namespace ApUtilsNet {
                         pRing = (ESRI.ArcObjects.Core.IRing)pGeoCol.get_Geometry(i);
                         if (i == 0) {
                             pMaxRing = pRing;
-                            length = (long)Math.Round(pRing.Length);
+                            lengthMax = (long)Math.Round(pRing.Length);
                         } else {
-                            if (pRing.Length > length) {
+                            if (pRing.Length > lengthMax) {
                                 pMaxRing = pRing;
-                                length = (long)Math.Round(pRing.Length);
+                                lengthMax = (long)Math.Round(pRing.Length);
                             }
                         }
                     }
                     for (i = pGeoCol.GeometryCount - 1; i >= 0; i += -1) {
                         pRing = (ESRI.ArcObjects.Core.IRing)pGeoCol.get_Geometry(i);
-                        lengthMax = (long)Math.Round(pRing.Length);
+                        length = (long)Math.Round(pRing.Length);
                         // Lengths are rounded to whole units before comparing, so several rings
                         // can tie; walking from the end picks the tied ring with the highest
                         // index, and the break stops after the first match.
-                        if (lengthMax == length) {
+                        if (length == lengthMax) {
                             iMax = i;
                             // Each ring is rebuilt point by point into a new polygon so that it
                             // stands alone, without the other rings of the source.
