@@ -62,10 +62,10 @@ namespace ApUtilsNet
             string sParamName;
             string[] args;
             IXMLDOMDocument2 xmlDoc;
-            miraVan.IMxDocument input;
-            miraVan.IMap input2;
-            string input3;
-            miraVan.IMap input4;
+            miraVan.IMxDocument pMxDoc;
+            miraVan.IMap pMap;
+            string sMapName;
+            miraVan.IMap pElementMap;
             try
             {
                 pProgMgr = ApConfig.apProgMgr;
@@ -104,15 +104,15 @@ namespace ApUtilsNet
                             {
                                 sParamName = pProgMgr.GetResString(ApFramework.ApKeyConstants.a_FunctionParamNode);
                                 ApFramework.ApUtilsGen pUtils = pProgMgr.pUtils;
-                                input = pProgMgr.pMxDoc;
-                                input2 = pProgMgr.pMap;
-                                input3 = input2.Name;
-                                input4 = null;
-                                string name = pUtils.GetMapElementName(ref input, ref input3, ref input4);
+                                pMxDoc = pProgMgr.pMxDoc;
+                                pMap = pProgMgr.pMap;
+                                sMapName = pMap.Name;
+                                pElementMap = null;
+                                string name = pUtils.GetMapElementName(ref pMxDoc, ref sMapName, ref pElementMap);
                                 // The name is passed by reference and may be changed by
                                 // GetMapElementName, so the value that comes back is written onto
                                 // the map.
-                                input2.Name = input3;
+                                pMap.Name = sMapName;
                                 tnode2 = pProgMgr.GetProgramParamNode(ref AppNodeT, ref sParamName, name);
                                 // When both levels are chosen, both target paths are shown, one
                                 // per line.
