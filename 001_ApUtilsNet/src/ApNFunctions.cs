@@ -529,12 +529,12 @@ namespace ApUtilsNet
                             ApFramework.ApFieldMustExist mustExist = default(ApFramework.ApFieldMustExist);
                             miraVan.esriFieldType fldType = (miraVan.esriFieldType)pType;
                             string sAlias = pField.Name;
-                            string sArg5 = null;
-                            short nArg6 = 0;
-                            short nArg7 = 0;
+                            string sValue = null;
+                            short nRequired = 0;
+                            short nLength = 0;
                             string sTagName = null;
-                            short nArg9 = 1;
-                            pApField = pApFields.Create(ref sTemp, ref mustExist, ref fldType, ref sAlias, ref sArg5, ref nArg6, ref nArg7, ref sTagName, ref nArg9);
+                            short nActive = 1;
+                            pApField = pApFields.Create(ref sTemp, ref mustExist, ref fldType, ref sAlias, ref sValue, ref nRequired, ref nLength, ref sTagName, ref nActive);
                             pApField.index = i;
                             // The index is also stored in AdditionalParams, so a later
                             // GetExcelParams call on the same field reports the same position.
