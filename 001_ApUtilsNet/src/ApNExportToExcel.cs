@@ -111,8 +111,8 @@ namespace ApUtilsNet
                     // When the target configuration has no ExportToExcel node, the node found
                     // under the active configuration is deep-copied into the target's
                     // configuration list so later reads find it there.
-                    XmlNode xmlNode1 = (XmlNode) pProgWorkMgr.GetProgramParamNode(ref m_ConfigNodeName, pProgWorkMgr.GetResString(ApFramework.ApKeyConstants.K_ApConfigs), "");
-                    cXmlNode = xmlNode1.appendChild(xmlN.cloneNode(true));
+                    XmlNode cConfigsNode = (XmlNode) pProgWorkMgr.GetProgramParamNode(ref m_ConfigNodeName, pProgWorkMgr.GetResString(ApFramework.ApKeyConstants.K_ApConfigs), "");
+                    cXmlNode = cConfigsNode.appendChild(xmlN.cloneNode(true));
                 }
                 }
                 else
