@@ -1,5 +1,5 @@
 // Stands in for MSXML's DOM (the msxml COM server): nodes, elements, node lists and documents over System.Xml,
-// implementing the MSXML2 and MSXML interfaces declared in miraVan (002_miraVan/src/MSXML2/Interop.MSXML.cs).
+// implementing the MSXML2 and MSXML interfaces declared in miraVan (miraVan/src/MSXML2/Interop.MSXML.cs).
 using System;
 using System.Collections;
 using System.Runtime.CompilerServices;

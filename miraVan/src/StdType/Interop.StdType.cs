@@ -1,4 +1,4 @@
-// stdole's types, as the files of 002_miraVan use them: under StdType. and stdole., and without a
+// stdole's types, as the files of miraVan use them: under StdType. and stdole., and without a
 // namespace in files of miraVan, where these aliases give them their one type. Declared from the
 // compiler's errors with only the members that the files name; GUIDs derived from the names.
 global using IFontDisp = StdType.IFontDisp;

@@ -1,4 +1,4 @@
-// Interfaces that the files of 002_miraVan use and declare nowhere. Each holds only the members that an
+// Interfaces that the files of miraVan use and declare nowhere. Each holds only the members that an
 // explicit implementation or a caller in those files names, as they name them; written from the
 // compiler's errors. The type library's GUIDs aren't known: each is derived from the name (MD5).
 

@@ -1,4 +1,4 @@
-// Coclass interfaces of the classes of 002_miraVan: X stands for XClass, so `new X()` makes an XClass.
+// Coclass interfaces of the classes of miraVan: X stands for XClass, so `new X()` makes an XClass.
 // Each derives from its class's first listed interface, its default, and takes that interface's GUID.
 
 namespace miraVan

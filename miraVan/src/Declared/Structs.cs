@@ -1,4 +1,4 @@
-// Structs that the files of 002_miraVan use and declare nowhere, with only the fields that they name.
+// Structs that the files of miraVan use and declare nowhere, with only the fields that they name.
 
 namespace miraVan
 {

@@ -1,4 +1,4 @@
-// Event handler delegates that the files of 002_miraVan use and declare nowhere, each with the
+// Event handler delegates that the files of miraVan use and declare nowhere, each with the
 // signature of its event interface's method (or, where that interface doesn't hold it, of the sink
 // helper's method that calls the delegate).
 

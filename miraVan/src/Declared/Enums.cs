@@ -1,4 +1,4 @@
-// Enums that the files of 002_miraVan use and declare nowhere. One that the files hold under another
+// Enums that the files of miraVan use and declare nowhere. One that the files hold under another
 // name (tagesriX for esriX, or the other way) is joined to it: the same members, with its values.
 // The others hold only the members that the files name.
 
@@ -139,7 +139,7 @@ namespace miraVan
     }
 
     /// <summary>
-    /// The members that 001_ApUtilsNet names, with the type library's values.
+    /// The members that ApUtilsNet names, with the type library's values.
     /// </summary>
     public enum esriFeatureType
     {
@@ -147,7 +147,7 @@ namespace miraVan
     }
 
     /// <summary>
-    /// The members that 001_ApUtilsNet names, with the type library's values.
+    /// The members that ApUtilsNet names, with the type library's values.
     /// </summary>
     public enum esriFieldType
     {
