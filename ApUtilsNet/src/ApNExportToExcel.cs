@@ -192,8 +192,8 @@ namespace ApUtilsNet
             }
             catch (Exception ex)
             {
-                // Every exception is shown to the user in a message box.
-                Interaction.MsgBox(ex.Message, MsgBoxStyle.Exclamation, Caption);
+                // Every exception is logged and shown to the user in a message box.
+                ApConfig.ShowMsg(ex.Message, MsgBoxStyle.Exclamation, Caption);
                 return;
             }
 
