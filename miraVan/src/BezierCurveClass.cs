@@ -340,6 +340,38 @@ namespace miraVan
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern void ICurve.GeoNormalizeFromLongitude(double Longitude);
 
+        extern double ICurve.Length
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        extern IPoint ICurve.FromPoint
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            set;
+        }
+
+        extern IPoint ICurve.ToPoint
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            set;
+        }
+
+        extern bool ICurve.IsClosed
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern void ICurve.QueryFromPoint([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IPoint from);
 
@@ -372,8 +404,8 @@ namespace miraVan
         extern void ICurve.ReverseOrientation();
 
         /// <summary>
-        /// ICurve2 repeats the ICurve members and adds Length, endpoint properties and IsClosed.
-        /// The repeats map to the same native state.
+        /// ICurve2 repeats the ICurve members, Length, the endpoint properties and IsClosed among
+        /// them. The repeats map to the same native state.
         /// </summary>
         [global::System.Runtime.InteropServices.ComAliasNameAttribute("miraVan.esriGeometryType")]
         extern esriGeometryType ICurve2.GeometryType

@@ -228,6 +228,38 @@ namespace miraVan
 		[MethodImplAttribute(MethodImplOptions.InternalCall)]
 		extern void ICurve.GeoNormalizeFromLongitude(double Longitude);
 
+		extern double ICurve.Length
+		{
+			[MethodImplAttribute(MethodImplOptions.InternalCall)]
+			get;
+		}
+
+		extern IPoint ICurve.FromPoint
+		{
+			[MethodImplAttribute(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+			[MethodImplAttribute(MethodImplOptions.InternalCall)]
+			[param:MarshalAs(UnmanagedType.Interface)]
+			set;
+		}
+
+		extern IPoint ICurve.ToPoint
+		{
+			[MethodImplAttribute(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+			[MethodImplAttribute(MethodImplOptions.InternalCall)]
+			[param:MarshalAs(UnmanagedType.Interface)]
+			set;
+		}
+
+		extern bool ICurve.IsClosed
+		{
+			[MethodImplAttribute(MethodImplOptions.InternalCall)]
+			get;
+		}
+
 		[MethodImplAttribute(MethodImplOptions.InternalCall)]
 		extern void ICurve.QueryFromPoint([MarshalAs(UnmanagedType.Interface)]IPoint from);
 
@@ -318,8 +350,7 @@ namespace miraVan
 		extern void ICurve2.GeoNormalizeFromLongitude(double Longitude);
 
 		/// <summary>
-		/// Length, FromPoint, ToPoint and IsClosed appear only on ICurve2 and later interfaces.
-		/// Code holding an ICurve reference cannot reach them without casting.
+		/// Length, FromPoint, ToPoint and IsClosed, as ICurve2 repeats them from ICurve.
 		/// </summary>
 		extern double ICurve2.Length
 		{

@@ -260,6 +260,38 @@ namespace miraVan
         
         [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         extern void miraVan.ICurve.GeoNormalizeFromLongitude(double Longitude);
+
+        extern double miraVan.ICurve.Length
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
+
+        extern IPoint miraVan.ICurve.FromPoint
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+
+        extern IPoint miraVan.ICurve.ToPoint
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+
+        extern bool miraVan.ICurve.IsClosed
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
         
         [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         extern void miraVan.ICurve.QueryFromPoint([MarshalAs(UnmanagedType.Interface)] IPoint from);
@@ -343,8 +375,7 @@ namespace miraVan
         extern void miraVan.ICurve2.GeoNormalizeFromLongitude(double Longitude);
         
         /// <summary>
-        /// Length is reachable only through ICurve2, ICurve3 and ISegment. The ICurve slot block
-        /// declares no Length.
+        /// Length is reachable through ICurve, ICurve2, ICurve3 and ISegment.
         /// </summary>
         extern double miraVan.ICurve2.Length
         {
@@ -397,7 +428,7 @@ namespace miraVan
         extern void miraVan.ICurve2.ReverseOrientation();
         
         /// <summary>
-        /// IsClosed is declared on ICurve2, ICurve3 and ISegment, and each has its own slot.
+        /// IsClosed is declared on ICurve, ICurve2, ICurve3 and ISegment, and each has its own slot.
         /// </summary>
         extern bool miraVan.ICurve2.IsClosed
         {

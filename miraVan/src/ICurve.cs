@@ -89,12 +89,41 @@ namespace miraVan
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         void GeoNormalizeFromLongitude(double Longitude);
 
+        [DispId(1610743808)]
+        double Length
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+        }
+
+        [DispId(1610743809)]
+        IPoint FromPoint
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [param: MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+
         /// <summary>
         /// Query methods write into a caller-owned point instead of returning a new one, so callers
         /// can reuse a single point across many calls.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         void QueryFromPoint([MarshalAs(UnmanagedType.Interface)] IPoint from);
+
+        [DispId(1610743812)]
+        IPoint ToPoint
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [param: MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         void QueryToPoint([MarshalAs(UnmanagedType.Interface)] IPoint to);
@@ -134,5 +163,12 @@ namespace miraVan
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         void ReverseOrientation();
+
+        [DispId(1610743821)]
+        bool IsClosed
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+        }
     }
 }

@@ -83,9 +83,8 @@ namespace miraVan
         new void GeoNormalizeFromLongitude(double Longitude);
 
         /// <summary>
-        /// The first member added by this interface; its DispId begins a new range after the
-        /// inherited ones, and it sits between inherited members because that is its native slot
-        /// order.
+        /// The first member of ICurve's own range; its DispId begins after the IGeometry ones, and
+        /// it sits between the other ICurve members because that is its native slot order.
         /// </summary>
         [DispId(1610743808)]
         double Length
@@ -110,8 +109,8 @@ namespace miraVan
         }
 
         /// <summary>
-        /// Placed after FromPoint on purpose: the vtable order interleaves new and inherited
-        /// members, so this position must not be moved to group the redeclarations.
+        /// Placed after FromPoint on purpose: the vtable order interleaves the properties and the
+        /// query methods, so this position must not be moved to group the redeclarations.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         new void QueryFromPoint([MarshalAs(UnmanagedType.Interface)] IPoint from);

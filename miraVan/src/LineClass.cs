@@ -238,6 +238,34 @@ namespace miraVan
         extern void ICurve.GeoNormalize();
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void ICurve.GeoNormalizeFromLongitude(double Longitude);
+        extern double ICurve.Length
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        extern IPoint ICurve.FromPoint
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+        extern IPoint ICurve.ToPoint
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+        extern bool ICurve.IsClosed
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void ICurve.QueryFromPoint([MarshalAs(UnmanagedType.Interface)] IPoint from);
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -274,6 +274,34 @@ namespace miraVan {
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void ICurve.GeoNormalizeFromLongitude(double Longitude);
+
+        extern double ICurve.Length {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        extern IPoint ICurve.FromPoint {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+
+        extern IPoint ICurve.ToPoint {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+
+        extern bool ICurve.IsClosed {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void QueryFromPoint([In()] [MarshalAs(UnmanagedType.Interface)] IPoint from);

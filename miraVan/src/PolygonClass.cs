@@ -536,6 +536,38 @@ namespace miraVan
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		extern void ICurve.GeoNormalizeFromLongitude(double Longitude);
 
+		extern double ICurve.Length
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			get;
+		}
+
+		extern IPoint ICurve.FromPoint
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[param: MarshalAs(UnmanagedType.Interface)]
+			set;
+		}
+
+		extern IPoint ICurve.ToPoint
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[param: MarshalAs(UnmanagedType.Interface)]
+			set;
+		}
+
+		extern bool ICurve.IsClosed
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			get;
+		}
+
 		/// <summary>
 		/// The caller allocates the point, and the native code fills it. Passing null leaves the
 		/// native side nothing to write into.

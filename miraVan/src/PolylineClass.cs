@@ -280,6 +280,10 @@ namespace miraVan
         extern void ICurve.GeoNormalize();
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void ICurve.GeoNormalizeFromLongitude([In] double Longitude);
+        extern double ICurve.Length { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern IPoint ICurve.FromPoint { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] get; [param: In, MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        extern IPoint ICurve.ToPoint { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] get; [param: In, MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        extern bool ICurve.IsClosed { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         /// <summary>
         /// from is filled in place and must already exist. QueryToPoint and the other Query*
         /// members taking a point or line follow the same rule.
