@@ -13,22 +13,6 @@ namespace miraVan
     public interface IGeoFeatureLayer : IFeatureLayer
     {
         /// <summary>
-        /// Member order must match the COM vtable slot order exactly, because the runtime binds by
-        /// position; reordering or inserting members calls the wrong native method.
-        /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        void Draw([In, ComAliasName("miraVan.esriDrawPhase")] esriDrawPhase drawPhase, [In, MarshalAs(UnmanagedType.Interface)] IDisplay Display, [In, MarshalAs(UnmanagedType.Interface)] ITrackCancel trackCancel);
-        /// <summary>
-        /// When Recycling is true the cursor may reuse one row object across fetches, so a caller
-        /// must copy values before advancing.
-        /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.Interface)]
-        IFeatureCursor Search([In, MarshalAs(UnmanagedType.Interface)] IQueryFilter QueryFilter, [In] bool Recycling);
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.Interface)]
-        IFeatureCursor SearchDisplayFeatures([In, MarshalAs(UnmanagedType.Interface)] IQueryFilter QueryFilter, [In] bool Recycling);
-        /// <summary>
         /// These members repeat the inherited layer members because COM interop needs every slot
         /// listed again in the derived interface to keep the vtable layout.
         /// </summary>
@@ -61,6 +45,12 @@ namespace miraVan
         /// </summary>
         [DispId(0x60010010)]
         ISpatialReference SpatialReference { [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        /// <summary>
+        /// Member order must match the COM vtable slot order exactly, because the runtime binds by
+        /// position; reordering or inserting members calls the wrong native method.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void Draw([In, ComAliasName("miraVan.esriDrawPhase")] esriDrawPhase drawPhase, [In, MarshalAs(UnmanagedType.Interface)] IDisplay Display, [In, MarshalAs(UnmanagedType.Interface)] ITrackCancel trackCancel);
         [DispId(0x60020000)]
         IFeatureClass FeatureClass { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
         [DispId(0x60020002)]
@@ -69,7 +59,17 @@ namespace miraVan
         string DisplayField { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
         [DispId(0x60020006)]
         bool Selectable { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        /// <summary>
+        /// When Recycling is true the cursor may reuse one row object across fetches, so a caller
+        /// must copy values before advancing.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        IFeatureCursor Search([In, MarshalAs(UnmanagedType.Interface)] IQueryFilter QueryFilter, [In] bool Recycling);
         [DispId(0x60020009)]
         bool ScaleSymbols { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        IFeatureCursor SearchDisplayFeatures([In, MarshalAs(UnmanagedType.Interface)] IQueryFilter QueryFilter, [In] bool Recycling);
     }
 }
