@@ -200,12 +200,34 @@ namespace miraVan
 	}
 
 	/// <summary>
-	/// Inherits ILayer, so ILayer's slots come first in the vtable and the members below follow
-	/// them.
+	/// Inherits ILayer, so ILayer's slots, Draw last, are declared again first and the members
+	/// below follow them.
 	/// </summary>
 	[ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FOleAutomation), Guid("FE308F36-BDCA-11D1-A523-0000F8774F0F")]
 	public interface ITinLayer : ILayer
 	{
+		[DispId(0x60010000)]
+		string Name { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+		[DispId(0x60010002)]
+		bool Valid { get; }
+		[DispId(0x60010003)]
+		IEnvelope AreaOfInterest { [return: MarshalAs(UnmanagedType.Interface)] get; }
+		[DispId(0x60010004)]
+		double MinimumScale { get; [param: In] set; }
+		[DispId(0x60010006)]
+		double MaximumScale { get; [param: In] set; }
+		[DispId(0x60010008)]
+		bool Visible { get; [param: In] set; }
+		[DispId(0x6001000a)]
+		bool ShowTips { get; [param: In] set; }
+		[DispId(0x6001000c), IndexerName("TipText")]
+		string this[[In] double X, [In] double Y, [In] double Tolerance] { [return: MarshalAs(UnmanagedType.BStr)] get; }
+		[DispId(0x6001000d)]
+		bool Cached { get; [param: In] set; }
+		[DispId(0x6001000f)]
+		int SupportedDrawPhases { get; }
+		[DispId(0x60010010)]
+		ISpatialReference SpatialReference { [param: In, MarshalAs(UnmanagedType.Interface)] set; }
 		void Draw([In, ComAliasName("miraVan.esriDrawPhase")] esriDrawPhase drawPhase, [In, MarshalAs(UnmanagedType.Interface)] IDisplay Display, [In, MarshalAs(UnmanagedType.Interface)] ITrackCancel trackCancel);
 		[return: MarshalAs(UnmanagedType.Interface)]
 		ITinRenderer GetRenderer([In] int Index);
