@@ -26,9 +26,17 @@ namespace miraVan
         public virtual extern bool Snap([In()] [MarshalAs(UnmanagedType.Interface)] IGeometry geom, [In()] [MarshalAs(UnmanagedType.Interface)] IPoint Point, [In()] double Tolerance);
         
         /// <summary>
-        /// Declared explicitly, so this name is readable only through an ISnapAgent reference.
+        /// Declared explicitly, so this name is readable only through an ISnapAgent or
+        /// IFeatureSnapAgent reference.
         /// </summary>
         extern string ISnapAgent.Name
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        
+        extern string IFeatureSnapAgent.Name
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.BStr)]

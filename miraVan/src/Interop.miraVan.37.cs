@@ -70,14 +70,44 @@ namespace miraVan
     }
 
     /// <summary>
-    /// The members of ILayer are not redeclared here. For an imported interface, the runtime lays
-    /// out only the members declared in this body, in order.
+    /// The members of ILayer are redeclared here, Draw last among them. For an imported interface,
+    /// the runtime lays out only the members declared in this body, in order.
     /// </summary>
     [InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FOleAutomation), Guid("40A9E885-5533-11D0-98BE-00805F7CED21"), ComImport]
     public interface IFeatureLayer : ILayer
     {
+        [DispId(0x60010000)]
+        string Name { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(0x60010002)]
+        bool Valid { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(0x60010003)]
+        IEnvelope AreaOfInterest { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x60010004)]
+        double MinimumScale { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(0x60010006)]
+        double MaximumScale { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(0x60010008)]
+        bool Visible { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(0x6001000a)]
+        bool ShowTips { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(0x6001000c), IndexerName("TipText")]
+        string this[[In] double X, [In] double Y, [In] double Tolerance] { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(0x6001000d)]
+        bool Cached { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(0x6001000f)]
+        int SupportedDrawPhases { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(0x60010010)]
+        ISpatialReference SpatialReference { [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Draw([In, ComAliasName("miraVan.esriDrawPhase")] esriDrawPhase drawPhase, [In, MarshalAs(UnmanagedType.Interface)] IDisplay Display, [In, MarshalAs(UnmanagedType.Interface)] ITrackCancel trackCancel);
+        [DispId(0x60020000)]
+        IFeatureClass FeatureClass { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        [DispId(0x60020002)]
+        string DataSourceType { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(0x60020004)]
+        string DisplayField { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(0x60020006)]
+        bool Selectable { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IFeatureCursor Search([In, MarshalAs(UnmanagedType.Interface)] IQueryFilter QueryFilter, [In] bool Recycling);
@@ -257,8 +287,12 @@ namespace miraVan
     public interface IFeatureSnapAgent : ISnapAgent
     {
         /// <summary>
-        /// This Snap differs from IFeatureSnap.Snap because it adds a geometry argument. It is
-        /// declared after the ISnapAgent members are laid out, not alongside them.
+        /// Name and Snap are the ISnapAgent members, declared again in their slots before any of
+        /// this interface's own.
+        /// </summary>
+        string Name { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        /// <summary>
+        /// This Snap differs from IFeatureSnap.Snap because it adds a geometry argument.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         bool Snap([In, MarshalAs(UnmanagedType.Interface)] IGeometry geom, [In, MarshalAs(UnmanagedType.Interface)] IPoint Point, [In] double Tolerance);
