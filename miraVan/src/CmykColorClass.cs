@@ -19,9 +19,42 @@ namespace miraVan
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void GetCIELAB(out double l, out double a, out double b);
         
+        [System.Runtime.InteropServices.ComAliasName("miraVan.OLE_COLOR")]
+        extern int ICmykColor.RGB
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.ComAliasName("miraVan.OLE_COLOR")]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            [param: System.Runtime.InteropServices.ComAliasName("miraVan.OLE_COLOR")]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.ComAliasName("miraVan.OLE_COLOR")]
+        extern int ICmykColor.CMYK
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.ComAliasName("miraVan.OLE_COLOR")]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            [param: System.Runtime.InteropServices.ComAliasName("miraVan.OLE_COLOR")]
+            set;
+        }
+        
+        extern bool ICmykColor.UseWindowsDithering
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
         /// <summary>
-        /// OLE_COLOR carried as an int; read and write only through an IColor-typed reference
-        /// because the member is explicit.
+        /// OLE_COLOR carried as an int; read and write only through an IColor- or
+        /// ICmykColor-typed reference because the member is explicit.
         /// </summary>
         [System.Runtime.InteropServices.ComAliasName("miraVan.OLE_COLOR")]
         extern int IColor.RGB

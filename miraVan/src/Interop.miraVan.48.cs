@@ -545,9 +545,42 @@ namespace miraVan
 	public interface IRgbColor : IColor
 	{
 		/// <summary>
-		/// SetCIELAB and GetCIELAB follow the IColor members in the vtable. Only these two are
-		/// declared here, so any IColor slots must be declared through the base.
+		/// The IColor members come first in the vtable. The base's slots are not inherited by an
+		/// imported interface, so those up to GetCIELAB are declared again here.
 		/// </summary>
+		[DispId(1610678272)]
+		[ComAliasName("miraVan.OLE_COLOR")]
+		int RGB
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: ComAliasName("miraVan.OLE_COLOR")]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In]
+			[param: ComAliasName("miraVan.OLE_COLOR")]
+			set;
+		}
+		[DispId(1610678274)]
+		[ComAliasName("miraVan.OLE_COLOR")]
+		int CMYK
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: ComAliasName("miraVan.OLE_COLOR")]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In]
+			[param: ComAliasName("miraVan.OLE_COLOR")]
+			set;
+		}
+		[DispId(1610678276)]
+		bool UseWindowsDithering
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In]
+			set;
+		}
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void SetCIELAB([In] double l, [In] double a, [In] double b);
 		/// <summary>

@@ -265,6 +265,39 @@ namespace miraVan
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern void GetCIELAB(out double l, out double a, out double b);
+		
+		[global::System.Runtime.InteropServices.ComAliasName("miraVan.OLE_COLOR")]
+		extern int IRgbColor.RGB
+		{
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[return: global::System.Runtime.InteropServices.ComAliasName("miraVan.OLE_COLOR")]
+			get;
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[param: global::System.Runtime.InteropServices.In]
+			[param: global::System.Runtime.InteropServices.ComAliasName("miraVan.OLE_COLOR")]
+			set;
+		}
+		
+		[global::System.Runtime.InteropServices.ComAliasName("miraVan.OLE_COLOR")]
+		extern int IRgbColor.CMYK
+		{
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[return: global::System.Runtime.InteropServices.ComAliasName("miraVan.OLE_COLOR")]
+			get;
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[param: global::System.Runtime.InteropServices.In]
+			[param: global::System.Runtime.InteropServices.ComAliasName("miraVan.OLE_COLOR")]
+			set;
+		}
+		
+		extern bool IRgbColor.UseWindowsDithering
+		{
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			get;
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[param: global::System.Runtime.InteropServices.In]
+			set;
+		}
 
 		/// <summary>
 		/// IColor.RGB travels as an OLE_COLOR packed into an int; it is explicit, so read or set it
