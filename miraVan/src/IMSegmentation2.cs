@@ -21,12 +21,6 @@ namespace miraVan
         void MultiplyMs(double factor);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void OffsetMs(double Offset);
-        /// <summary>
-        /// Placed between OffsetMs and GetMsAtDistance because that is its vtable position; moving
-        /// it would misroute every later call.
-        /// </summary>
-        [DispId(0x60020000)]
-        esriMMonotonicEnum MMonotonic { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
         [return: MarshalAs(UnmanagedType.Struct)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         object GetMsAtDistance(double Distance, bool asRatio);
@@ -53,6 +47,12 @@ namespace miraVan
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         IGeometryCollection GetSubcurveBetweenMs(double fromM, double toM);
+        /// <summary>
+        /// The first member of this interface's own range, so it follows every IMSegmentation
+        /// slot; its DispId begins that range.
+        /// </summary>
+        [DispId(0x60020000)]
+        esriMMonotonicEnum MMonotonic { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
         /// <summary>
         /// Origin, Scale and Offset together set the measure values, and ignoreGaps says whether
         /// gaps between parts count toward distance.

@@ -20,12 +20,6 @@ namespace miraVan
         void MultiplyMs(double factor);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void OffsetMs(double Offset);
-        /// <summary>
-        /// Same vtable position as in IMSegmentation2; the DispId matches but only the order
-        /// matters for this IUnknown binding.
-        /// </summary>
-        [DispId(0x60020000)]
-        esriMMonotonicEnum MMonotonic { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
         [return: MarshalAs(UnmanagedType.Struct)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         object GetMsAtDistance(double Distance, bool asRatio);
@@ -52,6 +46,12 @@ namespace miraVan
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         IGeometryCollection GetSubcurveBetweenMs(double fromM, double toM);
+        /// <summary>
+        /// Same vtable position as in IMSegmentation2, after the IMSegmentation slots; only the
+        /// order matters for this IUnknown binding.
+        /// </summary>
+        [DispId(0x60020000)]
+        esriMMonotonicEnum MMonotonic { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void SetMsAsDistance2([MarshalAs(UnmanagedType.Interface)] IPoint Origin, double Scale, double Offset, bool ignoreGaps);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
