@@ -118,9 +118,9 @@ namespace miraVan
         private void Init()
         {
             UCOMIConnectionPoint pConnectionPoint = null;
-            // This fixed IID, not the Guid attribute on the sink interface, selects the connection
-            // point the sinks are advised on.
-            Guid CLSID_IDocumentEvents = new Guid(0x6db7c4bd, 0x0a7c, 0x11d1, 0x86, 0xaa, 0x0, 0x0, 0xf8, 0x75, 0x17, 0x20);
+            // The Guid attribute on the sink interface selects the connection point the sinks are
+            // advised on.
+            Guid CLSID_IDocumentEvents = typeof(IDocumentEvents).GUID;
             m_ConnectionPointContainer.FindConnectionPoint(ref CLSID_IDocumentEvents, out pConnectionPoint);
             m_ConnectionPoint = (UCOMIConnectionPoint)pConnectionPoint;
             // A fresh list on every Init, so a provider that dropped its last handler starts empty
