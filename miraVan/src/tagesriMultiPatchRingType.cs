@@ -9,7 +9,7 @@ namespace miraVan
         esriMultiPatchOuterRing = 0x10,
         esriMultiPatchInnerRing = 0x20,
         /// <summary>
-        /// BeginningRingMask 0x1C is First, Outer and Inner; FollowingRingMask 40 is Ring and
+        /// BeginningRingMask 0x1C is First, Ring and Outer; FollowingRingMask 40 is Ring and
         /// Inner; ProblemCase 3 is Invalid and Undefined.
         /// </summary>
         esriMultiPatchBeginningRingMask = 0x1c,
