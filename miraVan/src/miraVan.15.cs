@@ -290,6 +290,16 @@ namespace miraVan {
     public interface IScratchWorkspaceFactory {
         
         /// <summary>
+        ///Provides the default temporary workspace provided to GP tools that require a scratch workspace.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1610678272)]
+        miraVan.IWorkspace DefaultScratchWorkspace {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+        
+        /// <summary>
         ///This always creates a new ScratchWorkspace from which a calling application can create additional 
         ///spatial data in a temporary location. CreateNewScratchWorkspace returns IWorkspace interface.
         /// </summary>
