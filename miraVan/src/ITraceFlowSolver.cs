@@ -13,6 +13,12 @@ namespace miraVan
     public interface ITraceFlowSolver
     {
         /// <summary>
+        /// Write-only; the first slot, as its DispId shows, ahead of the origins.
+        /// </summary>
+        [DispId(1610678272)]
+        bool TraceIndeterminateFlow { [param: In] set; }
+
+        /// <summary>
         /// The count is passed beside a ref to the first element, so the native side reads that
         /// many flags from one contiguous buffer starting there.
         /// </summary>

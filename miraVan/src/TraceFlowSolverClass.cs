@@ -66,9 +66,16 @@ namespace miraVan
 		public virtual extern void FindCommonAncestors([In] esriFlowElements flowElements, [MarshalAs(UnmanagedType.Interface)] out IEnumNetEID junctionEIDs, [MarshalAs(UnmanagedType.Interface)] out IEnumNetEID edgeEIDs);
 
         /// <summary>
-        /// This property has only a setter on ITraceFlowSolver2, so its current value cannot be
-        /// read back through this wrapper.
+        /// This property has only a setter on ITraceFlowSolver and ITraceFlowSolver2, so its
+        /// current value cannot be read back through this wrapper.
         /// </summary>
+        extern bool ITraceFlowSolver.TraceIndeterminateFlow
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
         extern bool ITraceFlowSolver2.TraceIndeterminateFlow
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
